@@ -1,0 +1,2 @@
+namespace WelraRix.VbForms.My.Resources {
+}

@@ -1,0 +1,74 @@
+namespace SyriRex
+{
+    /// <summary>
+    /// Hidden, with no class interface, so COM reaches this sink only through its event interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class __AccountPeriod_SinkHelper : __AccountPeriod
+    {
+        /// <summary>
+        /// Holds the Advise cookie, which is needed to disconnect. It stays 0 until the helper is
+        /// advised.
+        /// </summary>
+        public int m_dwCookie;
+        internal __AccountPeriod_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+    }
+    internal sealed partial class __AccountPeriod_EventProvider : __AccountPeriod_Event, System.IDisposable
+    {
+        System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        System.Collections.ArrayList m_aEventSinkHelpers;
+        System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        /// <summary>
+        /// Looks up the AccountPeriod event connection point from a fixed GUID and starts an empty
+        /// sink list.
+        /// </summary>
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid tmpGUID;
+            byte[] tmpBytes = new byte[16];
+            tmpBytes[0] = (byte) 166;
+            tmpBytes[1] = (byte) 82;
+            tmpBytes[2] = (byte) 236;
+            tmpBytes[3] = (byte) 183;
+            tmpBytes[4] = (byte) 239;
+            tmpBytes[5] = (byte) 8;
+            tmpBytes[6] = (byte) 136;
+            tmpBytes[7] = (byte) 78;
+            tmpBytes[8] = (byte) 133;
+            tmpBytes[9] = (byte) 72;
+            tmpBytes[10] = (byte) 57;
+            tmpBytes[11] = (byte) 165;
+            tmpBytes[12] = (byte) 154;
+            tmpBytes[13] = (byte) 50;
+            tmpBytes[14] = (byte) 235;
+            tmpBytes[15] = (byte) 59;
+            // The Guid(byte[]) constructor reads the first three fields little-endian, so the byte
+            // order matters.
+            tmpGUID = new System.Guid(tmpBytes);
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        /// <summary>
+        /// The cast fails at construction if the object is not a connection point container. The
+        /// lookup waits until Init.
+        /// </summary>
+        public __AccountPeriod_EventProvider(System.Object connectionPointContainer_Renamed)
+        {
+            m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer_Renamed;
+        }
+        /// <summary>
+        /// Runs the finalizer logic directly, then suppresses the GC's own finalizer call.
+        /// </summary>
+        public void Dispose()
+        {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed class __ContactList_EventProvider:__ContactList_Event, IDisposable
+{System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;System.Collections.ArrayList m_aEventSinkHelpers;System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+/// <summary>
+/// Resolves the connection point for this interface on first use and starts a fresh sink list.
+/// </summary>
+private void Init()
+{System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;Guid tmpGuid;
+tmpGuid = new Guid(0xC0D487F4, 0x2F9B, 0x4772, 0xA6, 0x95, 0x14, 0x05, 0x87, 0x3C, 0x26, 0xA7);
+m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
+m_ConnectionPoint = tempConnectionPoint;
+m_aEventSinkHelpers = new System.Collections.ArrayList();}
+/// <summary>
+/// The wrapped object must implement IConnectionPointContainer; otherwise the cast throws at
+/// construction.
+/// </summary>
+public __ContactList_EventProvider(Object RCWObject)
+{m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObject;}
+public void Dispose()
+{Finalize();GC.SuppressFinalize(this);}}}

@@ -1,0 +1,7 @@
+namespace SyriRex{using System;using System.Runtime.InteropServices;[ClassInterface(ClassInterfaceType.None),System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]public sealed class __ContactList_SinkHelper:__ContactList
+{public int m_dwCookie;
+/// <summary>
+/// Zero marks a sink that has not been advised yet.
+/// </summary>
+internal __ContactList_SinkHelper()
+{m_dwCookie = 0;}}}

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace SyriRex;
+
+/// <summary>
+/// Keycode and Shift are ref; the handler can change them.
+/// </summary>
+[ComVisible(false)]
+public delegate void __IBISDate_KeyDownEventHandler([In] [Out] ref short Keycode, [In] [Out] ref short Shift);

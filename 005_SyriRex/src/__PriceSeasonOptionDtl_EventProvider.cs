@@ -1,0 +1,43 @@
+namespace SyriRex {
+    using System;
+
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+
+    internal sealed partial class __PriceSeasonOptionDtl_EventProvider : __PriceSeasonOptionDtl_Event , IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Looks up the PriceSeasonOptionDtl event connection point and starts an empty helper
+        /// list; both are set together.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint connectionPoint  = null;
+            Guid tmp = new System.Guid(new byte[] { 178, 52, 50, 109, 133, 90, 89, 71, 170, 118, 84, 162, 248, 160, 47, 213 });
+            // The result is not checked; a null connection point only fails at Advise.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// Throws InvalidCastException if the container has no connection points.
+        /// </summary>
+        public __PriceSeasonOptionDtl_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Calls the class's own Finalize member; SuppressFinalize prevents a second run by the GC.
+        /// </summary>
+        public void Dispose() {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace SyriRex 
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+
+    /// <summary>
+    /// Wrapper class for handling events originating from COM objects
+    /// </summary>
+    internal sealed partial class __Purchase_EventProvider : SyriRex.__Purchase_Event, IDisposable
+    {
+        /// <summary>
+        /// IConnectionPointContainer object for this Purchase instance
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        /// <summary>
+        /// List of helper objects that wrap the event delegates, one for each Advise call
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Single connection point representing the IPurchaseEvents outbound interface
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Initializes event wrapper for this instance
+        /// </summary>
+        private void Init()
+        {
+            //Locate the connection point for this instance and initialize 
+            //the event private data
+            IConnectionPoint pCP = null;
+            // This must match the events interface of the COM object.
+            Guid IID_IPurchaseEvents = new Guid(new byte[] { 0x98, 0xe2, 0x68, 0x29, 0x2f, 0x88,
+                0xae, 0x4e, 0xa0, 0x54, 0xdd, 0x52, 0xd0, 0x14, 0xa0, 0x1e });
+            // The lookup runs only from Init.
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IPurchaseEvents, out pCP);
+
+            // No conversion happens here, because the out value is already IConnectionPoint.
+            m_ConnectionPoint = (IConnectionPoint)pCP;
+            // A new list is paired with each new connection point.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Constructor, called by the wrapper object to delegate event requests
+        /// </summary>
+        /// <param name="connectionPointContainer">The connection point container for the COM object associated with this instance</param>
+        public __Purchase_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at once unless the object is a connection point container.
+            m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+        }
+
+        /// <summary>
+        /// Cleans up the event wrapper
+        /// </summary>
+        public void Dispose()
+        {
+            // Cleanup done in Finalize
+            Finalize();
+            // Prevent finalization for this object
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace SyriRex {
+    using System;
+
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+
+    internal sealed partial class __QuickBooking_EventProvider : __QuickBooking_Event , IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Gets the QuickBooking event connection point by interface id and starts the helper list.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint connectionPoint  = null;
+            Guid tmp = new System.Guid(new byte[] { 56, 160, 184, 19, 166, 10, 97, 74, 183, 12, 0, 201, 60, 32, 213, 102 });
+            // The result is not checked; a null connection point only fails at Advise.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// Throws InvalidCastException if the container has no connection points.
+        /// </summary>
+        public __QuickBooking_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Calls the class's own Finalize member; SuppressFinalize prevents a second run by the GC.
+        /// </summary>
+        public void Dispose() {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace SyriRex {
+    using System;
+
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+
+    internal sealed partial class __Service_EventProvider : __Service_Event , IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Gets the Service event connection point by interface id and starts the helper list.
+        /// </summary>
+        private void Init() {
+            IConnectionPoint connectionPoint  = null;
+            Guid tmp = new System.Guid(new byte[] { 206, 231, 177, 110, 161, 22, 75, 78, 159, 54, 119, 17, 165, 110, 27, 110 });
+            // The result is not checked; a null connection point only fails at Advise.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// Throws InvalidCastException if the container has no connection points.
+        /// </summary>
+        public __Service_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+        }
+        
+        /// <summary>
+        /// Calls the class's own Finalize member; SuppressFinalize prevents a second run by the GC.
+        /// </summary>
+        public void Dispose() {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+    }
+}

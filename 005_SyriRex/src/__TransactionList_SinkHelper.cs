@@ -1,0 +1,20 @@
+namespace SyriRex {
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// With no class interface, COM sees only the TransactionList event interface.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class __TransactionList_SinkHelper : __TransactionList {
+        
+        public int m_dwCookie;
+        
+        /// <summary>
+        /// The cookie stays zero until Advise assigns the real one.
+        /// </summary>
+        internal __TransactionList_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+}

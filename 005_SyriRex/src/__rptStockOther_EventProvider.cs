@@ -1,0 +1,19 @@
+namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed class __rptStockOther_EventProvider:__rptStockOther_Event, IDisposable
+{System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;System.Collections.ArrayList m_aEventSinkHelpers;System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+/// <summary>
+/// Resolves the connection point for this interface on first use and starts a fresh sink list.
+/// </summary>
+private void Init()
+{System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;Guid tmpGuid;
+tmpGuid = new Guid(0x95613182, 0x50DE, 0x4652, 0x82, 0x64, 0x7B, 0x47, 0x46, 0x09, 0x76, 0xC2);
+m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
+m_ConnectionPoint = tempConnectionPoint;
+m_aEventSinkHelpers = new System.Collections.ArrayList();}
+/// <summary>
+/// The wrapped object must implement IConnectionPointContainer; otherwise the cast throws at
+/// construction.
+/// </summary>
+public __rptStockOther_EventProvider(Object RCWObject)
+{m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObject;}
+public void Dispose()
+{Finalize();GC.SuppressFinalize(this);}}}

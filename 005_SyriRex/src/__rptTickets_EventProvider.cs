@@ -1,0 +1,70 @@
+namespace SyriRex
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Collections;
+
+    /// <summary>
+    /// Wrapper class for handling events originating from COM objects
+    /// </summary>
+    internal sealed partial class __rptTickets_EventProvider : SyriRex.__rptTickets_Event, IDisposable
+    {
+        /// <summary>
+        /// IConnectionPointContainer object for this rptTickets instance
+        /// </summary>
+        private IConnectionPointContainer m_ConnectionPointContainer;
+
+        /// <summary>
+        /// List of helper objects that wrap the event delegates, one for each Advise call
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+
+        /// <summary>
+        /// Single connection point representing the IrptTicketsEvents outbound interface
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Initializes event wrapper for this instance
+        /// </summary>
+        private void Init()
+        {
+            //Locate the connection point for this instance and initialize 
+            //the event private data
+            IConnectionPoint pCP = null;
+            // This must match the events interface of the COM object.
+            Guid IID_IrptTicketsEvents = new Guid(new byte[] { 0xe3, 0xb7, 0x48, 0xaf, 0x2d, 0x62,
+                0x82, 0x4f, 0xb0, 0x81, 0x71, 0x21, 0x76, 0xd3, 0x3c, 0xcb });
+            // The lookup runs only from Init.
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IrptTicketsEvents, out pCP);
+
+            // No conversion happens here, because the out value is already IConnectionPoint.
+            m_ConnectionPoint = (IConnectionPoint)pCP;
+            // A new list is paired with each new connection point.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        /// <summary>
+        /// Constructor, called by the wrapper object to delegate event requests
+        /// </summary>
+        /// <param name="connectionPointContainer">The connection point container for the COM object associated with this instance</param>
+        public __rptTickets_EventProvider(object connectionPointContainer)
+        {
+            // The cast fails at once unless the object is a connection point container.
+            m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+        }
+
+        /// <summary>
+        /// Cleans up the event wrapper
+        /// </summary>
+        public void Dispose()
+        {
+            // Cleanup done in Finalize
+            Finalize();
+            // Prevent finalization for this object
+            GC.SuppressFinalize(this);
+        }
+
+    }
+}

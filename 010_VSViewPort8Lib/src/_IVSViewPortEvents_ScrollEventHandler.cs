@@ -1,0 +1,9 @@
+namespace VSViewPort8Lib;
+
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// This is kept out of COM, and its signature mirrors the argumentless Scroll sink method.
+/// </summary>
+[ComVisible(false)]
+public delegate void _IVSViewPortEvents_ScrollEventHandler();
