@@ -2921,7 +2921,7 @@ namespace VSFlex8L
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Comes after Finalize, so if Finalize throws, this line is never reached and the
             // finalizer stays scheduled.
             GC.SuppressFinalize(this);
