@@ -12,26 +12,21 @@ namespace LordaLio {
     public class fldStringClass : _fldString, fldString
     {
         /// <summary>
-        /// Reads the field's default member, so VBA code that uses the object without naming a
-        /// property reaches this getter through dispatch id 0; the text comes back marshalled as a
-        /// BSTR.
+        /// The field's default member, so VBA code that uses the object without naming a
+        /// property reaches it through dispatch id 0; the text is marshalled as a BSTR both ways.
         /// </summary>
+        [System.Runtime.InteropServices.DispId(0)]
+        public virtual extern string Value {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(0)]
         [System.Runtime.InteropServices.TypeLibFunc((short)512)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        public virtual extern string get_Value();
-        
-        /// <summary>
-        /// The string is passed by reference in both directions, so the component can change the
-        /// caller's variable during the assignment; callers must pass a variable, not a literal.
-        /// </summary>
+        get;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(0)]
         [System.Runtime.InteropServices.TypeLibFunc((short)512)]
-        public virtual extern void set_Value([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string p0);
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        set; }
         
         /// <summary>
         /// Null and empty are reported by separate calls, so a field that is not null can still be
@@ -46,19 +41,20 @@ namespace LordaLio {
         public virtual extern bool IsEmpty();
         
         /// <summary>
-        /// Takes a VARIANT rather than a BSTR, so it can hold values that the string-typed Value
-        /// accessor cannot carry.
+        /// Typed as a VARIANT rather than a BSTR, so it can hold values that the string-typed Value
+        /// property cannot carry.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027073)]
-        public virtual extern void set_InternalValue([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object p0);
+        public virtual extern object InternalValue {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispId(1745027073)]
+        [param: System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+        set;
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.CompilerServices.SpecialName]
         [System.Runtime.InteropServices.DispId(1745027073)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
-        public virtual extern object get_InternalValue();
+        get; }
         
         /// <summary>
         /// The parameter array is passed by reference in both directions, so the component can

@@ -29,9 +29,9 @@ namespace LordaLio
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000A)]
         void UndoChanges();
         /// <summary>
-        /// [In, Out] params array: the callee may write back into the elements passed.
+        /// [In, Out] by reference: the callee may write back into the elements passed or replace the array.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000B)]
-        void FieldsRequired([In, Out] params object[] rFields);
+        void FieldsRequired([In, Out] ref object[] rFields);
     }
 }

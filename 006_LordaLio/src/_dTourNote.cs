@@ -29,9 +29,9 @@ namespace LordaLio
         [DispId(0x6003000A), MethodImpl(MethodImplOptions.InternalCall)]
         void UndoChanges();
         /// <summary>
-        /// [In, Out] params array: the callee may write back into the elements passed.
+        /// [In, Out] by reference: the callee may write back into the elements passed or replace the array.
         /// </summary>
         [DispId(0x6003000B), MethodImpl(MethodImplOptions.InternalCall)]
-        void FieldsRequired([In, Out] params object[] rFields);
+        void FieldsRequired([In, Out] ref object[] rFields);
     }
 }

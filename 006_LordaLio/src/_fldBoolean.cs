@@ -27,10 +27,10 @@ namespace LordaLio
         [DispId(0x68030000)]
         object InternalValue { [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [param: MarshalAs(UnmanagedType.Struct)] set; }
         /// <summary>
-        /// [In, Out] params array: the callee may write back into the criteria passed.
+        /// [In, Out] by reference: the callee may write back into the criteria passed or replace the array.
         /// </summary>
         [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)]
-        void QBE([In] eQbeAction vQbeAction, [Out, In] params object[] @params);
+        void QBE([In] eQbeAction vQbeAction, [Out, In] ref object[] @params);
         [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)]
         bool Changed();
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]

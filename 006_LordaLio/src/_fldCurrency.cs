@@ -29,10 +29,10 @@ namespace LordaLio
         [DispId(0x68030001)]
         object InternalValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030001)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(0x68030001), MethodImpl(MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Struct)] set; }
         /// <summary>
-        /// [In, Out] params array: the callee may write back into the criteria passed.
+        /// [In, Out] by reference: the callee may write back into the criteria passed or replace the array.
         /// </summary>
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]
-        void QBE([In] eQbeAction vQbeAction, [In, Out] params object[] @params);
+        void QBE([In] eQbeAction vQbeAction, [In, Out] ref object[] @params);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
         bool Changed();
         [DispId(0x60030009), MethodImpl(MethodImplOptions.InternalCall)]

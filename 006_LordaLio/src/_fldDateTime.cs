@@ -29,10 +29,10 @@ namespace LordaLio
         [DispId(0x68030000)]
         object InternalValue { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [param: MarshalAs(UnmanagedType.Struct)] set; }
         /// <summary>
-        /// [In, Out] params array: the callee may write back into the criteria passed.
+        /// [In, Out] by reference: the callee may write back into the criteria passed or replace the array.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)]
-        void QBE([In] eQbeAction vQbeAction, [In, Out] params object[] @params);
+        void QBE([In] eQbeAction vQbeAction, [In, Out] ref object[] @params);
         [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)]
         bool Changed();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)]
