@@ -15,7 +15,7 @@ using System.Runtime.InteropServices;
 [ComSourceInterfaces("VSViewPort8Lib._IVSViewPortEvents\0\0")]
 [TypeLibType(2)]
 [ComImport]
-public class VSViewPortClass : IVSViewPort, VSViewPort, _IVSViewPortEvents_Event
+public partial class VSViewPortClass : IVSViewPort, VSViewPort, _IVSViewPortEvents_Event
 {
   /// <summary>
   /// TypeLibFunc 64 hides About from browsers. The call goes to the control at runtime through
