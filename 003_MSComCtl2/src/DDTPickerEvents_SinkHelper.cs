@@ -70,19 +70,19 @@ namespace MSComCtl2
             if (m_DropDownDelegate != null) { m_DropDownDelegate(); }
             else { }		// do nothing		
         }
-        public void Format(string FormattedDate, ref string NewString)
+        public void Format(string FormattedDate, out string NewString)
         {
             // The handler receives NewString as out and must assign it. With no handler, NewString
-            // keeps the value the control passed in.
+            // is returned as null.
             if (m_FormatDelegate != null) { m_FormatDelegate(FormattedDate, out NewString); }
-            else { }		// do nothing		
+            else { NewString = null; }
         }
-        public void FormatSize(string FormattedDate, ref short NewSize)
+        public void FormatSize(string FormattedDate, out short NewSize)
         {
-            // As with Format, the handler must assign NewSize. Without one, the incoming size is
-            // returned unchanged.
+            // As with Format, the handler must assign NewSize. Without one, the size is returned
+            // as 0.
             if (m_FormatSizeDelegate != null) { m_FormatSizeDelegate(FormattedDate, out NewSize); }
-            else { }		// do nothing		
+            else { NewSize = 0; }
         }
         public void Click()
         {

@@ -135,9 +135,8 @@ namespace MSComCtl2
         }
         public void Dispose()
         {
-            this.Finalize();
-            // Finalize has just run directly, so it is suppressed to keep the runtime from running
-            // it a second time.
+            // The class has no finalizer of its own, so this only suppresses finalization. Sinks
+            // advised by the event adds stay connected until each handler is removed.
             GC.SuppressFinalize(this);
         }
     }

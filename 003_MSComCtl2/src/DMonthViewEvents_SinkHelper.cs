@@ -63,14 +63,14 @@ public sealed class DMonthViewEvents_SinkHelper : DMonthViewEvents {
         }
     }
 
-    public void SelChange(DateTime startDate, DateTime endDate, ref bool cancel) {
+    public void SelChange(DateTime startDate, DateTime endDate, out bool cancel) {
         if (this.m_SelChangeDelegate != null) {
-            // The ref cancel is passed on as out, so an attached handler must assign it and the
-            // control sees that value; with no handler, cancel keeps the value the control passed
-            // in.
+            // cancel is out, so an attached handler must assign it and the control sees that
+            // value; with no handler, cancel is returned as false.
             this.m_SelChangeDelegate.Invoke(startDate, endDate, out cancel);
             return;
         }
+        cancel = false;
     }
 
     public void Click() {

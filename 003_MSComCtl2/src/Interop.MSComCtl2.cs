@@ -135,6 +135,8 @@ namespace MSComCtl2
         /// </summary>
         [DispId(-550), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Refresh();
+        public virtual extern event DFlatSBEvents_ChangeEventHandler Change;
+        public virtual extern event DFlatSBEvents_ScrollEventHandler Scroll;
     }
 
     [Guid("20DD1B9C-87C4-11D1-8BE3-0000F8754DA1")]
