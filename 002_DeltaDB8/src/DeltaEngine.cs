@@ -10,7 +10,7 @@ namespace DeltaDB8
     /// </summary>
     [ComImport, CoClass(typeof(DeltaEngineClass))]
     [Guid("9D17510E-A3A1-477A-9D6B-094F14269DBC")]
-    public interface DeltaEngine : _DeltaEngine, __DeltaEngine_Event
+    public interface DeltaEngine : DeltaEngine___v0, __DeltaEngine_Event
     {
     }
 }

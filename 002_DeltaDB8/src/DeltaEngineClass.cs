@@ -10,10 +10,10 @@ namespace DeltaDB8
     /// keep the trailing "\0\0".
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("917CD586-EDD4-45BF-B522-AE581F4F094B"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DeltaDB8.__DeltaEngine\0\0")]
-    public class DeltaEngineClass : _DeltaEngine, DeltaEngine, __DeltaEngine_Event
+    public partial class DeltaEngineClass : DeltaEngine___v0, DeltaEngine, __DeltaEngine_Event
     {
         /// <summary>
-        /// Each DispId here must equal the one on the same member of _DeltaEngine. Late-bound
+        /// Each DispId here must equal the one on the same member of DeltaEngine___v0. Late-bound
         /// callers dispatch by these numbers, and a mismatch sends the call to a different method.
         /// A Struct return is marshalled as a VARIANT, so callers receive a boxed value or null.
         /// </summary>
