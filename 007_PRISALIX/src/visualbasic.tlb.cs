@@ -616,7 +616,7 @@ namespace PRISALIX
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -627,7 +627,7 @@ namespace PRISALIX
     /// fails.
     /// </summary>
     [ComImport, Guid("BB81FA79-DCD7-48A6-A710-A85BD5ED9640"), ComSourceInterfaces("PRISALIX.__SMTPSession\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class SMTPSessionClass : _SMTPSession, SMTPSession, __SMTPSession_Event
+    public partial class SMTPSessionClass : _SMTPSession, SMTPSession, __SMTPSession_Event
     {
         /// <summary>
         /// The body is supplied by the runtime through COM, and the DispId must equal the member id
