@@ -174,8 +174,7 @@ namespace DeltaDB8
         public virtual extern void SaveNxData();
         /// <summary>
         /// rErrorNum and rErrorDesc are out channels. Read them after a false return instead of
-        /// expecting an exception. This class declaration has no VariantBool attribute on the
-        /// return, while the interface method does.
+        /// expecting an exception.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030041)]
         public virtual extern bool RunMacro([In, Out, MarshalAs(UnmanagedType.Struct)] ref object rMacroText, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object rMacroParams, [Out, In] ref int rErrorNum, [In, MarshalAs(UnmanagedType.BStr), Out] ref string rErrorDesc);
