@@ -174,7 +174,7 @@ namespace C1SizerLib {
     /// <summary>
     /// Helper class containing Sink/Source helper functions 
     /// </summary>
-    internal sealed class _C1TabEvents_EventProvider : _C1TabEvents_Event, System.IDisposable {
+    internal sealed partial class _C1TabEvents_EventProvider : _C1TabEvents_Event, System.IDisposable {
         
         /// <summary>
         /// The event source's container, supplied to the constructor. Init queries it for the
@@ -991,7 +991,7 @@ namespace C1SizerLib {
 
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1048,7 +1048,7 @@ namespace C1SizerLib {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)2)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("C1SizerLib._C1ElasticEvents\0\0")]
-    public class C1ElasticClass : IC1Elastic, C1Elastic, _C1ElasticEvents_Event {
+    public partial class C1ElasticClass : IC1Elastic, C1Elastic, _C1ElasticEvents_Event {
         
         /// <summary>
         /// DISPID: -552

@@ -10,7 +10,7 @@ namespace C1SizerLib
     /// reach the wrong slot.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None), Guid("24E04EBF-014D-471F-930E-7654B1193BA9"), ComSourceInterfaces("C1SizerLib._C1TabEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class C1TabClass : IC1Tab, C1Tab, _C1TabEvents_Event
+    public partial class C1TabClass : IC1Tab, C1Tab, _C1TabEvents_Event
     {
         /// <summary>
         /// Negative DispIds are the standard OLE stock ids, so hosts and tools find these members
