@@ -13,8 +13,8 @@ namespace C1SizerLib
     }
 
     /// <summary>
-    /// Managed event view of _C1ElasticEvents, which C1ElasticClass and the event provider implement and the first
-    /// commit does not declare. The provider does the connection-point work.
+    /// Managed event view of _C1ElasticEvents, which C1ElasticClass and the event provider
+    /// implement and the first commit does not declare. The provider does the connection-point work.
     /// </summary>
     [ComEventInterface(typeof(_C1ElasticEvents), typeof(_C1ElasticEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
     public interface _C1ElasticEvents_Event
@@ -37,8 +37,8 @@ namespace C1SizerLib
     }
 
     /// <summary>
-    /// Events of _C1ElasticEvents_Event on the coclass; the runtime routes them to the event provider named by
-    /// the interface's ComEventInterface attribute.
+    /// Events of _C1ElasticEvents_Event on the coclass; the runtime routes them to the event
+    /// provider named by the interface's ComEventInterface attribute.
     /// </summary>
     public partial class C1ElasticClass
     {
