@@ -14,7 +14,7 @@ namespace SyriRex
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("SyriRex.__ClientLogic\0\0")]
-    public class ClientLogicClass : _ClientLogic, ClientLogic, __ClientLogic_Event, IBISInterface._IBISClientLogic
+    public partial class ClientLogicClass : _ClientLogic, ClientLogic, __ClientLogic_Event, IBISInterface._IBISClientLogic
     {
         /// <summary>
         /// Paired get/set accessors share one DispId; the dispatch call tells a read from a write,

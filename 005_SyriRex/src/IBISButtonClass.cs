@@ -10,7 +10,7 @@ namespace SyriRex
     /// Guid exactly as registered, or activation fails.
     /// </summary>
     [ComImport, TypeLibType((short) 0x20), Guid("A04581C3-DA51-4200-AF1E-857FF8848D42"), ClassInterface((short) 0), ComSourceInterfaces("SyriRex.__IBISButton\0\0")]
-    public class IBISButtonClass : _IBISButton, IBISButton, __IBISButton_Event
+    public partial class IBISButtonClass : _IBISButton, IBISButton, __IBISButton_Event
     {
         /// <summary>
         /// Each extern member is dispatched through COM by its DispId. The .NET body is never run.

@@ -5,7 +5,7 @@ namespace SyriRex
     using System.Runtime.CompilerServices;
 
     [ComImport, TypeLibType((short) 0x20), Guid("99117FF2-FC45-4BFD-B2CC-5BFE090F3C6A"), ClassInterface((short) 0), ComSourceInterfaces("SyriRex.__IBISCheckBox\0\0")]
-    public class IBISCheckBoxClass : _IBISCheckBox, IBISCheckBox, __IBISCheckBox_Event
+    public partial class IBISCheckBoxClass : _IBISCheckBox, IBISCheckBox, __IBISCheckBox_Event
     {
         /// <summary>
         /// This DispId belongs to the check box's own type library. It is not shared with the

@@ -9,7 +9,7 @@ namespace SyriRex
     /// may therefore need a licence key at run time.
     /// </summary>
     [ComImport, TypeLibType((short) 0x24), Guid("2F067657-1183-436C-B2D0-308C98EDBEA3"), ClassInterface((short) 0), ComSourceInterfaces("SyriRex.__IBISDropListBox\0\0")]
-    public class IBISDropListBoxClass : _IBISDropListBox, IBISDropListBox, __IBISDropListBox_Event
+    public partial class IBISDropListBoxClass : _IBISDropListBox, IBISDropListBox, __IBISDropListBox_Event
     {
         /// <summary>
         /// New_Item is passed by ref, so the control may change the caller's string.

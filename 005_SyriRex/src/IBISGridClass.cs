@@ -15,7 +15,7 @@ namespace SyriRex
     [TypeLibType(TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("SyriRex.__IBISGrid\0\0")]
-    public class IBISGridClass : _IBISGrid, IBISGrid, __IBISGrid_Event, IBISInterface._IBISContainer
+    public partial class IBISGridClass : _IBISGrid, IBISGrid, __IBISGrid_Event, IBISInterface._IBISContainer
     {
         [DispId(1610809445)]
         public virtual extern void Clear();

@@ -14,7 +14,7 @@ namespace SyriRex
     [ComSourceInterfaces("SyriRex.__IBISTextEditor\0\0")]
     [Guid("1E51D910-7B09-4807-B34F-5AD57B739A33")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class IBISTextEditorClass : _IBISTextEditor, IBISTextEditor, __IBISTextEditor_Event
+    public partial class IBISTextEditorClass : _IBISTextEditor, IBISTextEditor, __IBISTextEditor_Event
     {
         [DispId(1610809401)]
         public virtual extern void Refresh();

@@ -14,7 +14,7 @@ namespace SyriRex
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("SyriRex.__IBISToolbarButton\0\0")]
     [ComImport]
-    public class IBISToolbarButtonClass : _IBISToolbarButton, IBISToolbarButton, __IBISToolbarButton_Event
+    public partial class IBISToolbarButtonClass : _IBISToolbarButton, IBISToolbarButton, __IBISToolbarButton_Event
     {
         [DispId(1610809359)]
         public virtual extern void Refresh();

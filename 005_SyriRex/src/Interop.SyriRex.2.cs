@@ -67,7 +67,7 @@ namespace SyriRex
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -148,7 +148,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -215,7 +215,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -280,7 +280,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -345,7 +345,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -412,7 +412,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -477,7 +477,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -541,7 +541,7 @@ namespace SyriRex
         {
             // Runs the finalization path now; SuppressFinalize stops the garbage collector from
             // repeating it.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -25,7 +25,7 @@ namespace SyriRex
     /// Holds the connection point container for show-progress events. The connection point and sink
     /// list stay unset until Init runs.
     /// </summary>
-    internal sealed class __IBISShowProgress_EventProvider : __IBISShowProgress_Event, System.IDisposable
+    internal sealed partial class __IBISShowProgress_EventProvider : __IBISShowProgress_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -78,7 +78,7 @@ namespace SyriRex
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -103,7 +103,7 @@ namespace SyriRex
     /// Payment event provider; the connection point is looked up only by Init, not by the
     /// constructor.
     /// </summary>
-    internal sealed class __Payment_EventProvider : __Payment_Event, System.IDisposable
+    internal sealed partial class __Payment_EventProvider : __Payment_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -148,7 +148,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -172,7 +172,7 @@ namespace SyriRex
     /// Transfer event provider; the container cast happens in the constructor, and the connection
     /// point lookup happens in Init.
     /// </summary>
-    internal sealed class __Transfer_EventProvider : __Transfer_Event, System.IDisposable
+    internal sealed partial class __Transfer_EventProvider : __Transfer_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -217,7 +217,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -241,7 +241,7 @@ namespace SyriRex
     /// Customer list event provider, built on the same container, connection point and sink list
     /// arrangement.
     /// </summary>
-    internal sealed class __CustomerList_EventProvider : __CustomerList_Event, System.IDisposable
+    internal sealed partial class __CustomerList_EventProvider : __CustomerList_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -286,7 +286,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -306,7 +306,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __IBISAttributeList_EventProvider : __IBISAttributeList_Event, System.IDisposable
+    internal sealed partial class __IBISAttributeList_EventProvider : __IBISAttributeList_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -351,7 +351,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -371,7 +371,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Maintenance_EventProvider : __Maintenance_Event, System.IDisposable
+    internal sealed partial class __Maintenance_EventProvider : __Maintenance_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -416,7 +416,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -436,7 +436,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __ManageTour_EventProvider : __ManageTour_Event, System.IDisposable
+    internal sealed partial class __ManageTour_EventProvider : __ManageTour_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -481,7 +481,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -501,7 +501,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Export_EventProvider : __Export_Event, System.IDisposable
+    internal sealed partial class __Export_EventProvider : __Export_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -546,7 +546,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -566,7 +566,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Sector_EventProvider : __Sector_Event, System.IDisposable
+    internal sealed partial class __Sector_EventProvider : __Sector_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -611,7 +611,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -631,7 +631,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Menu_EventProvider : __Menu_Event, System.IDisposable
+    internal sealed partial class __Menu_EventProvider : __Menu_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -676,7 +676,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -696,7 +696,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __RptVouchers_EventProvider : __RptVouchers_Event, System.IDisposable
+    internal sealed partial class __RptVouchers_EventProvider : __RptVouchers_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -741,7 +741,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -792,7 +792,7 @@ namespace SyriRex
     /// one sink per registered handler, and holds the connection point only while at least one sink
     /// is registered.
     /// </summary>
-    internal sealed class __UserSession_EventProvider : __UserSession_Event, System.IDisposable
+    internal sealed partial class __UserSession_EventProvider : __UserSession_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -956,7 +956,7 @@ namespace SyriRex
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -976,7 +976,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __TicketPopup_EventProvider : __TicketPopup_Event, System.IDisposable
+    internal sealed partial class __TicketPopup_EventProvider : __TicketPopup_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1021,7 +1021,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1041,7 +1041,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Adjustment_EventProvider : __Adjustment_Event, System.IDisposable
+    internal sealed partial class __Adjustment_EventProvider : __Adjustment_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1086,7 +1086,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -1106,7 +1106,7 @@ namespace SyriRex
         }
     }
     
-    internal sealed class __Profile_EventProvider : __Profile_Event, System.IDisposable
+    internal sealed partial class __Profile_EventProvider : __Profile_Event, System.IDisposable
     {
         
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -1151,7 +1151,7 @@ namespace SyriRex
         
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -30,7 +30,7 @@ namespace SyriRex
         }
     }
 
-    internal sealed class __Resource_EventProvider : IDisposable, __Resource_Event
+    internal sealed partial class __Resource_EventProvider : IDisposable, __Resource_Event
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         private System.Collections.ArrayList m_aEventSinkHelpers;
@@ -66,7 +66,7 @@ namespace SyriRex
             // Finalize is invoked directly, then finalization is suppressed so the cleanup path
             // runs only once per provider; reordering these two calls would let the finalizer run
             // the same cleanup again later.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -58,7 +58,7 @@ namespace SyriRex {
         // Destroy the connection to the objects
         public void Dispose() {
             // Finalize runs the teardown directly.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // SuppressFinalize stops the garbage collector from running that teardown a second
             // time.
             System.GC.SuppressFinalize(this);
@@ -681,7 +681,7 @@ namespace SyriRex {
         public void Dispose() {
             // Finalize runs the teardown directly. SuppressFinalize stops the garbage collector
             // from running it again.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
@@ -737,7 +737,7 @@ namespace SyriRex {
         public void Dispose() {
             // Finalize runs the teardown directly. SuppressFinalize stops the garbage collector
             // from running it again.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

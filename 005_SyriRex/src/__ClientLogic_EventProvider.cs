@@ -1,4 +1,4 @@
-namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed class __ClientLogic_EventProvider:__ClientLogic_Event, IDisposable
+namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed partial class __ClientLogic_EventProvider:__ClientLogic_Event, IDisposable
 {System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;System.Collections.ArrayList m_aEventSinkHelpers;System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 /// <summary>
 /// Resolves the connection point on first use; every add method calls this while the connection
@@ -217,4 +217,4 @@ break;}}}}
 public __ClientLogic_EventProvider(Object RCWObject)
 {m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObject;}
 public void Dispose()
-{Finalize();GC.SuppressFinalize(this);}}}
+{typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);GC.SuppressFinalize(this);}}}

@@ -1,4 +1,4 @@
-namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed class __ContactList_EventProvider:__ContactList_Event, IDisposable
+namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed partial class __ContactList_EventProvider:__ContactList_Event, IDisposable
 {System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;System.Collections.ArrayList m_aEventSinkHelpers;System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 /// <summary>
 /// Resolves the connection point for this interface on first use and starts a fresh sink list.
@@ -16,4 +16,4 @@ m_aEventSinkHelpers = new System.Collections.ArrayList();}
 public __ContactList_EventProvider(Object RCWObject)
 {m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObject;}
 public void Dispose()
-{Finalize();GC.SuppressFinalize(this);}}}
+{typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);GC.SuppressFinalize(this);}}}

@@ -1,4 +1,4 @@
-namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed class __CustomerTicket_EventProvider:__CustomerTicket_Event, IDisposable
+namespace SyriRex{using System;using System.Runtime.InteropServices;internal sealed partial class __CustomerTicket_EventProvider:__CustomerTicket_Event, IDisposable
 {System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;System.Collections.ArrayList m_aEventSinkHelpers;System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 /// <summary>
 /// Looks up the connection point for this source interface and starts an empty sink list; it runs
@@ -19,4 +19,4 @@ m_aEventSinkHelpers = new System.Collections.ArrayList();}
 public __CustomerTicket_EventProvider(Object RCWObject)
 {m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)RCWObject;}
 public void Dispose()
-{Finalize();GC.SuppressFinalize(this);}}}
+{typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);GC.SuppressFinalize(this);}}}

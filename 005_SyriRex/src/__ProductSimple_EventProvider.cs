@@ -61,7 +61,7 @@ namespace SyriRex
         public void Dispose()
         {
             // Cleanup done in Finalize
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Prevent finalization for this object
             GC.SuppressFinalize(this);
         }

@@ -35,7 +35,7 @@ namespace SyriRex {
         /// Calls the class's own Finalize member; SuppressFinalize prevents a second run by the GC.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -27,7 +27,7 @@ namespace SyriRex
 	/// Looks up the component's event connection point and keeps the sinks advised to it, so they
 	/// can be found and released later.
 	/// </summary>
-	internal sealed class __AvailExplorer_EventProvider : __AvailExplorer_Event, IDisposable
+	internal sealed partial class __AvailExplorer_EventProvider : __AvailExplorer_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -82,7 +82,7 @@ namespace SyriRex
 		{
 			// Dispose runs the finalizer's cleanup directly and then suppresses finalization, so
 			// that cleanup runs once and not a second time on the finalizer thread.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -100,7 +100,7 @@ namespace SyriRex
 	/// <summary>
 	/// Same pattern as the other providers, bound to the booking events' interface id.
 	/// </summary>
-	internal sealed class __Booking_EventProvider : __Booking_Event, IDisposable
+	internal sealed partial class __Booking_EventProvider : __Booking_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -143,7 +143,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -158,7 +158,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __Costs_EventProvider : __Costs_Event, IDisposable
+	internal sealed partial class __Costs_EventProvider : __Costs_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -200,7 +200,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -304,7 +304,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __FindTicket_EventProvider : __FindTicket_Event, IDisposable
+	internal sealed partial class __FindTicket_EventProvider : __FindTicket_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -346,7 +346,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -361,7 +361,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __Invoicing_EventProvider : __Invoicing_Event, IDisposable
+	internal sealed partial class __Invoicing_EventProvider : __Invoicing_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -403,7 +403,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -418,7 +418,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __ItemSearch_EventProvider : __ItemSearch_Event, IDisposable
+	internal sealed partial class __ItemSearch_EventProvider : __ItemSearch_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -460,7 +460,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -475,7 +475,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __PurchaseSummary_EventProvider : __PurchaseSummary_Event, IDisposable
+	internal sealed partial class __PurchaseSummary_EventProvider : __PurchaseSummary_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -517,7 +517,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -532,7 +532,7 @@ namespace SyriRex
 			m_dwCookie = 0;
 		}
 	}
-	internal sealed class __rptAudits_EventProvider : __rptAudits_Event, IDisposable
+	internal sealed partial class __rptAudits_EventProvider : __rptAudits_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -574,14 +574,14 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
 	/// <summary>
 	/// This provider has no sink helper class of its own shown alongside it.
 	/// </summary>
-	internal sealed class __rptBookings_EventProvider : __rptBookings_Event, IDisposable
+	internal sealed partial class __rptBookings_EventProvider : __rptBookings_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -623,7 +623,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -642,7 +642,7 @@ namespace SyriRex
 	/// Uses its own interface id; mixing ids between providers would attach a sink to the wrong
 	/// event set.
 	/// </summary>
-	internal sealed class __rptBookSettle_EventProvider : __rptBookSettle_Event, IDisposable
+	internal sealed partial class __rptBookSettle_EventProvider : __rptBookSettle_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -684,7 +684,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -703,7 +703,7 @@ namespace SyriRex
 	/// Availability-of-service provider; the connection point is only resolved once Init runs, not
 	/// in the constructor.
 	/// </summary>
-	internal sealed class __ServiceAvail_EventProvider : __ServiceAvail_Event, IDisposable
+	internal sealed partial class __ServiceAvail_EventProvider : __ServiceAvail_Event, IDisposable
 	{
 		private IConnectionPointContainer m_ConnectionPointContainer;
 
@@ -745,7 +745,7 @@ namespace SyriRex
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -1,0 +1,108 @@
+namespace SyriRex
+{
+
+    // The events of the coclasses' managed event interfaces (__X_Event), which the coclass files
+    // do not list; the runtime routes them to the event provider that ComEventInterface names.
+
+    public partial class IBISButtonClass
+    {
+        public virtual extern event __IBISButton_ClickEventHandler Click;
+        public virtual extern event __IBISButton_MouseInEventHandler MouseIn;
+        public virtual extern event __IBISButton_MouseOutEventHandler MouseOut;
+        public virtual extern event __IBISButton_MouseDownEventHandler MouseDown;
+        public virtual extern event __IBISButton_MouseMoveEventHandler MouseMove;
+        public virtual extern event __IBISButton_MouseUpEventHandler MouseUp;
+        public virtual extern event __IBISButton_KeyPressEventHandler KeyPress;
+        public virtual extern event __IBISButton_KeyDownEventHandler KeyDown;
+        public virtual extern event __IBISButton_KeyUpEventHandler KeyUp;
+    }
+
+    public partial class IBISCheckBoxClass
+    {
+        public virtual extern event __IBISCheckBox_ClickEventHandler Click;
+        public virtual extern event __IBISCheckBox_MouseInEventHandler MouseIn;
+        public virtual extern event __IBISCheckBox_MouseOutEventHandler MouseOut;
+        public virtual extern event __IBISCheckBox_MouseMoveEventHandler MouseMove;
+    }
+
+    public partial class IBISDropListBoxClass
+    {
+        public virtual extern event __IBISDropListBox_KeyDownEventHandler KeyDown;
+        public virtual extern event __IBISDropListBox_KeyPressEventHandler KeyPress;
+        public virtual extern event __IBISDropListBox_KeyUpEventHandler KeyUp;
+        public virtual extern event __IBISDropListBox_BeforeBuildSQLEventHandler BeforeBuildSQL;
+        public virtual extern event __IBISDropListBox_BeforePopulateEventHandler BeforePopulate;
+        public virtual extern event __IBISDropListBox_ChangeEventHandler Change;
+        public virtual extern event __IBISDropListBox_SpinEventHandler Spin;
+        public virtual extern event __IBISDropListBox_MouseInEventHandler MouseIn;
+        public virtual extern event __IBISDropListBox_MouseOutEventHandler MouseOut;
+    }
+
+    public partial class IBISGridClass
+    {
+        public virtual extern event __IBISGrid_AfterRowChangeEventHandler AfterRowChange;
+        public virtual extern event __IBISGrid_BeforeDisplayDataEventHandler BeforeDisplayData;
+        public virtual extern event __IBISGrid_AfterDisplayDataEventHandler AfterDisplayData;
+        public virtual extern event __IBISGrid_RowSelectedEventHandler RowSelected;
+        public virtual extern event __IBISGrid_DisplayRowEditorEventHandler DisplayRowEditor;
+        public virtual extern event __IBISGrid_ValidateAddRowEventHandler ValidateAddRow;
+        public virtual extern event __IBISGrid_BeforeRunQueryEventHandler BeforeRunQuery;
+        public virtual extern event __IBISGrid_AfterEditEventHandler AfterEdit;
+        public virtual extern event __IBISGrid_HyperlinkJumpEventHandler HyperlinkJump;
+        public virtual extern event __IBISGrid_AfterAddRowEventHandler AfterAddRow;
+        public virtual extern event __IBISGrid_BeforeAddRowEventHandler BeforeAddRow;
+        public virtual extern event __IBISGrid_BuildColComboEventHandler BuildColCombo;
+        public virtual extern event __IBISGrid_CellButtonClickEventHandler CellButtonClick;
+        public virtual extern event __IBISGrid_BeforeEditRecordEventHandler BeforeEditRecord;
+        public virtual extern event __IBISGrid_MouseDownEventHandler MouseDown;
+        public virtual extern event __IBISGrid_BeforeSaveEventHandler BeforeSave;
+        public virtual extern event __IBISGrid_BeforeDeleteRowEventHandler BeforeDeleteRow;
+        public virtual extern event __IBISGrid_AfterDeleteRowEventHandler AfterDeleteRow;
+        public virtual extern event __IBISGrid_ValidateEditEventHandler ValidateEdit;
+        public virtual extern event __IBISGrid_BeforeSortEventHandler BeforeSort;
+        public virtual extern event __IBISGrid_BeforeSortByColEventHandler BeforeSortByCol;
+        public virtual extern event __IBISGrid_GroupingCaptionEventHandler GroupingCaption;
+        public virtual extern event __IBISGrid_OLEDragDropEventHandler OLEDragDrop;
+        public virtual extern event __IBISGrid_OLECompleteDragEventHandler OLECompleteDrag;
+        public virtual extern event __IBISGrid_OLEDragKeyEventHandler OLEDragKey;
+        public virtual extern event __IBISGrid_BeforeEditRowEventHandler BeforeEditRow;
+        public virtual extern event __IBISGrid_BeforePrintEventHandler BeforePrint;
+        public virtual extern event __IBISGrid_BeforeMouseDownEventHandler BeforeMouseDown;
+        public virtual extern event __IBISGrid_KeyUpEventHandler KeyUp;
+        public virtual extern event __IBISGrid_IndexTabsEventHandler IndexTabs;
+    }
+
+    public partial class IBISTextEditorClass
+    {
+        public virtual extern event __IBISTextEditor_ChangeEventHandler Change;
+        public virtual extern event __IBISTextEditor_ClickEventHandler Click;
+        public virtual extern event __IBISTextEditor_MouseInEventHandler MouseIn;
+        public virtual extern event __IBISTextEditor_MouseOutEventHandler MouseOut;
+        public virtual extern event __IBISTextEditor_MouseMoveEventHandler MouseMove;
+        public virtual extern event __IBISTextEditor_KeyDownEventHandler KeyDown;
+        public virtual extern event __IBISTextEditor_KeyUpEventHandler KeyUp;
+        public virtual extern event __IBISTextEditor_KeyPressEventHandler KeyPress;
+        public virtual extern event __IBISTextEditor_TextChangeEventHandler TextChange;
+        public virtual extern event __IBISTextEditor_SpinEventHandler Spin;
+    }
+
+    public partial class IBISToolbarButtonClass
+    {
+        public virtual extern event __IBISToolbarButton_ClickEventHandler Click;
+        public virtual extern event __IBISToolbarButton_ClickRepeatEventHandler ClickRepeat;
+        public virtual extern event __IBISToolbarButton_MouseInEventHandler MouseIn;
+        public virtual extern event __IBISToolbarButton_MouseOutEventHandler MouseOut;
+        public virtual extern event __IBISToolbarButton_MouseDownEventHandler MouseDown;
+        public virtual extern event __IBISToolbarButton_MouseMoveEventHandler MouseMove;
+        public virtual extern event __IBISToolbarButton_MouseUpEventHandler MouseUp;
+    }
+
+    public partial class ClientLogicClass
+    {
+        public virtual extern event __ClientLogic_ShowProgressEventHandler ShowProgress;
+        public virtual extern event __ClientLogic_ShowProgressDownloadFilesEventHandler ShowProgressDownloadFiles;
+        public virtual extern event __ClientLogic_ShowMessageEventHandler ShowMessage;
+        public virtual extern event __ClientLogic_SetEnableEventHandler SetEnable;
+        public virtual extern event __ClientLogic_LegacyMacroLogEventHandler LegacyMacroLog;
+    }
+}

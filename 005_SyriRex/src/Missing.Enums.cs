@@ -1,0 +1,22 @@
+namespace SyriRex
+{
+    // The controls' enumerations that the first commit uses and does not declare, with the
+    // members it names.
+
+    public enum eDlbMove
+    {
+        eDlbMoveFirst = 0
+    }
+
+    public enum eGrdMove
+    {
+    }
+
+    public enum eGridAttribs
+    {
+    }
+
+    public enum eRowTypes
+    {
+    }
+}
