@@ -14,7 +14,7 @@ namespace SyriRex
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport]
-    public class IBISTimerClass : _IBISTimer, IBISTimer, __IBISTimer_Event
+    public partial class IBISTimerClass : _IBISTimer, IBISTimer, __IBISTimer_Event
     {
         [DispId(1610809347)]
         public virtual extern void cancel();

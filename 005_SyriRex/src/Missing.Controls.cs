@@ -5,10 +5,11 @@ namespace SyriRex
     using System.Runtime.InteropServices;
 
     // The IBIS controls' interfaces that the first commit does not declare: each coclass's default
-    // interface _X with the members the coclass implements (same DispIds and signatures), the coclass
+    // interface _X with the members the coclass implements (same DispIds and signatures) and the
+    // properties the ActiveX wrappers of AxInterop.SyriRex read and write (their DispIds), the coclass
     // interface X, and the controls' outgoing dispinterfaces, managed event views and event delegates
-    // that the sink helpers and event providers use. New interface ids where the code gives none; the
-    // outgoing interfaces take the IIDs their event providers ask for.
+    // that the sink helpers, event providers and wrappers use. New interface ids where the code gives
+    // none; the outgoing interfaces take the IIDs their event providers ask for.
 
     [ComImport, Guid("B85581E6-D656-4849-AED3-AA18BFEBB08A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IBISButton
@@ -52,6 +53,99 @@ namespace SyriRex
     [ComImport, Guid("1AFAE7DB-F716-4480-834B-F9B4955AE89B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IBISCheckBox
     {
+        [DispId(0x60030016), MethodImpl(MethodImplOptions.InternalCall)]
+        void Refresh();
+
+        [DispId(1745027081)]
+        VSFlex8L.AlignmentSettings CaptionAlign
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027080)]
+        string caption
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027078)]
+        bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027077)]
+        bool Exclusive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027076)]
+        bool FontBold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027075)]
+        stdole.StdFont Font
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027074)]
+        int hwnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            get;
+        }
+
+        [DispId(1745027079)]
+        bool CaptionLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)]
+            get;
+        }
+
+        [DispId(1745027073)]
+        int SkinStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            get;
+        }
+
+        [DispId(1745027072)]
+        object Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
     }
 
     [ComImport, CoClass(typeof(IBISCheckBoxClass)), Guid("1AFAE7DB-F716-4480-834B-F9B4955AE89B")]
@@ -753,16 +847,34 @@ namespace SyriRex
         [DispId(1610809347)]
         void cancel();
 
-        [SpecialName] [DispId(1745027072)]
-        void set_Interval([In][Out] ref int p0);
+        [DispId(1073938432)]
+        bool Repeat
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)]
+            [param: In]
+            set;
+        }
 
-        [SpecialName] [DispId(1745027072)]
-        int get_Interval();
+        [DispId(1745027072)]
+        int Interval
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            get;
+        }
     }
 
     [ComImport, CoClass(typeof(IBISTimerClass)), Guid("C72A92EF-5893-4DB8-B55A-5A08650B0F55")]
     public interface IBISTimer : _IBISTimer, __IBISTimer_Event
     {
+    }
+
+    [ComImport, Guid("F441B2EC-0492-4A78-97AE-819D3591079B"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    public interface __IBISTimer
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]
+        void Timer();
     }
 
     [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -776,11 +888,71 @@ namespace SyriRex
         [DispId(1610809359)]
         void Refresh();
 
-        [SpecialName] [DispId(1745027077)]
-        void set_DrawOutline([In][Out] ref bool p0);
+        [DispId(1745027078)]
+        uint BackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
 
-        [SpecialName] [DispId(1745027077)]
-        bool get_DrawOutline();
+        [DispId(1745027076)]
+        bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027075)]
+        int hwnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            get;
+        }
+
+        [DispId(1745027074)]
+        stdole.StdPicture Picture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027073)]
+        bool IsDown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027072)]
+        bool ToggleButton
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027077)]
+        bool DrawOutline
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            get;
+        }
     }
 
     [ComImport, CoClass(typeof(IBISToolbarButtonClass)), Guid("642750BC-96BD-4186-A84F-F2FCDCCC1AAA")]

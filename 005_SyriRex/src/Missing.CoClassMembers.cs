@@ -1,8 +1,11 @@
 namespace SyriRex
 {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
 
-    // The events of the coclasses' managed event interfaces (__X_Event), which the coclass files
-    // do not list; the runtime routes them to the event provider that ComEventInterface names.
+    // Members of the coclasses that the coclass files do not list: the events of their managed event
+    // interfaces (__X_Event), which the runtime routes to the event provider that ComEventInterface
+    // names, and the properties of their default interfaces that the ActiveX wrappers use.
 
     public partial class IBISButtonClass
     {
@@ -23,6 +26,97 @@ namespace SyriRex
         public virtual extern event __IBISCheckBox_MouseInEventHandler MouseIn;
         public virtual extern event __IBISCheckBox_MouseOutEventHandler MouseOut;
         public virtual extern event __IBISCheckBox_MouseMoveEventHandler MouseMove;
+
+        [DispId(1745027081)]
+        public virtual extern VSFlex8L.AlignmentSettings CaptionAlign
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027080)]
+        public virtual extern string caption
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027078)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027077)]
+        public virtual extern bool Exclusive
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027076)]
+        public virtual extern bool FontBold
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027075)]
+        public virtual extern stdole.StdFont Font
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027074)]
+        public virtual extern int hwnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            get;
+        }
+
+        [DispId(1745027079)]
+        extern bool _IBISCheckBox.CaptionLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)]
+            get;
+        }
+
+        [DispId(1745027073)]
+        extern int _IBISCheckBox.SkinStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            get;
+        }
+
+        [DispId(1745027072)]
+        extern object _IBISCheckBox.Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
     }
 
     public partial class IBISDropListBoxClass
@@ -86,6 +180,26 @@ namespace SyriRex
         public virtual extern event __IBISTextEditor_SpinEventHandler Spin;
     }
 
+    public partial class IBISTimerClass
+    {
+        [DispId(1073938432)]
+        public virtual extern bool Repeat
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938432)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027072)]
+        extern int _IBISTimer.Interval
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            get;
+        }
+    }
+
     public partial class IBISToolbarButtonClass
     {
         public virtual extern event __IBISToolbarButton_ClickEventHandler Click;
@@ -95,6 +209,72 @@ namespace SyriRex
         public virtual extern event __IBISToolbarButton_MouseDownEventHandler MouseDown;
         public virtual extern event __IBISToolbarButton_MouseMoveEventHandler MouseMove;
         public virtual extern event __IBISToolbarButton_MouseUpEventHandler MouseUp;
+
+        [DispId(1745027078)]
+        public virtual extern uint BackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [DispId(1745027076)]
+        public virtual extern bool Enabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027075)]
+        public virtual extern int hwnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            get;
+        }
+
+        [DispId(1745027074)]
+        public virtual extern stdole.StdPicture Picture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027073)]
+        public virtual extern bool IsDown
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027072)]
+        public virtual extern bool ToggleButton
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027077)]
+        extern bool _IBISToolbarButton.DrawOutline
+        {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            get;
+        }
     }
 
     public partial class ClientLogicClass
