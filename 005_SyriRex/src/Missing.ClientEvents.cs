@@ -31,6 +31,10 @@ namespace SyriRex
         void LegacyMacroLog([In, Out, MarshalAs(UnmanagedType.BStr)] ref string HeaderControlName, [In, Out] ref double nMacroStartTime);
     }
 
+    /// <summary>
+    /// LogEvent stays out: ClientLogicClass has a method of that name, and a C# class cannot hold an
+    /// event and a method of one name; the provider's add_LogEvent and remove_LogEvent stay plain methods.
+    /// </summary>
     [ComEventInterface(typeof(__ClientLogic), typeof(__ClientLogic_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __ClientLogic_Event
     {
