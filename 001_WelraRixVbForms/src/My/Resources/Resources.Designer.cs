@@ -723,6 +723,12 @@ namespace WelraRix.VbForms.My.Resources
             }
         }
         
+        public static System.Drawing.Bitmap payment_bg {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("payment_bg", resourceCulture)));
+            }
+        }
+        
         public static System.Drawing.Icon ibissquare32bit {
             get {
                 return ((System.Drawing.Icon)(ResourceManager.GetObject("ibissquare32bit", resourceCulture)));
