@@ -37,7 +37,7 @@ namespace SyriRexHost
 
         public bool InRequest { get; private set; }
 
-        public bool IsConnected => _server != null;
+        public bool IsConnected => File.Exists(DataFile);
 
         public string ClientRootPath => Path.GetDirectoryName(Path.GetFullPath(DataFile));
 
@@ -61,19 +61,6 @@ namespace SyriRexHost
             }
         }
 
-        /// <summary>Reads the server's data; false when it cannot be read.</summary>
-        internal bool Connect()
-        {
-            try
-            {
-                return Server != null;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
         /// <summary>"" when the logon name and password fit a user of the server, otherwise the reason.</summary>
         public string RequestLogon(string pLogonName, string pPassword, bool pReconnect, int pWaitTimeInSec = 3600)
         {
@@ -88,11 +75,12 @@ namespace SyriRexHost
         /// <summary>
         /// Runs a macro that MacroBuilder built: { "QUERY", sql } leaves the result table in the
         /// receive parameters; { "SLICE", table, childTables, selection } copies the matching server
-        /// rows into the engine.
+        /// rows into the engine. The macro stays in the send parameters.
         /// </summary>
         public void RunMacro(ref object rArrMacroText, ref object rArrMacroParams, int pWaitTimeInSec = 30)
         {
             var macro = (string[])rArrMacroText;
+            _sndParams = rArrMacroText;
             InRequest = true;
             try
             {

@@ -1,17 +1,18 @@
 // Part of the SyriRex client host stand-in: a plain screen control in place of a SyriRex screen,
-// which cannot be hosted where AxHost has no ActiveX. Like a screen, it has OcxState and
-// EmbeddedControlInterface(); its embedded interface takes the frame (SetParent), answers
+// which cannot be hosted where AxHost has no ActiveX. Like a screen, it has OcxState,
+// ISupportInitialize and EmbeddedControlInterface(); its embedded interface takes the frame (SetParent), answers
 // ExtenderMethod("MinSize") with "width,height" in twips and Load. It keeps what shellExecute and
 // ShellListenerChanged bring, shows the last of them, and answers a shellExecute whose parameter
 // type names a data source it was told of with that source's data.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 using SyriRex;
 
 namespace SyriRexHost
 {
-    public class ScreenControl : UserControl
+    public class ScreenControl : UserControl, ISupportInitialize
     {
         private readonly Embedded _embedded;
         private readonly Label _shown = new Label { Dock = DockStyle.Fill };
@@ -35,6 +36,14 @@ namespace SyriRexHost
 
         /// <summary>Each call as { "shellExecute" or "ShellListenerChanged", source or data source, ... }.</summary>
         public List<object[]> Received { get; } = new List<object[]>();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public IEmbeddedControl EmbeddedControlInterface()
         {

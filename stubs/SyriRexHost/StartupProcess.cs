@@ -1,5 +1,5 @@
 // Part of the SyriRex client host stand-in: the startup process that the shell creates by its
-// ProgId. StartIbisClient starts the client logic of the server and reads its data.
+// ProgId. StartIbisClient starts the client logic of the server.
 using System;
 using System.Runtime.InteropServices;
 using SyriRex;
@@ -14,11 +14,11 @@ namespace SyriRexHost
 
         public SyriRex.ClientLogic ClientLogic { get; private set; }
 
-        /// <summary>False when the server's data cannot be read.</summary>
+        /// <summary>False when the server has no data file.</summary>
         public bool StartIbisClient(ref object rServerCode)
         {
             var clientLogic = new ClientLogic(Convert.ToString(rServerCode));
-            if (!clientLogic.Connect())
+            if (!clientLogic.IsConnected)
                 return false;
             ClientLogic = clientLogic;
             return true;
