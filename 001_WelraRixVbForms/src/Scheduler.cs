@@ -201,6 +201,7 @@ namespace WelraRix.VbForms
                 KeyList.Add(ResAvailID);
                 DeltaRs.Update();
                 DeltaRs.MoveNext();
+                Index = checked(Index + 1);
             }
 
             // Delete any superfluous records
@@ -329,6 +330,7 @@ namespace WelraRix.VbForms
                 // The key is read after Update, unlike SetServiceResAvail.
                 KeyList.Add(Conversions.ToInteger(DeltaRs.get_Field("BookServiceID")));
                 DeltaRs.MoveNext();
+                Index = checked(Index + 1);
             }
 
             // Delete any superfluous records
