@@ -145,6 +145,13 @@ namespace WelraRix.Tests
                 frame.SetPosition(ref text);
                 Assert.Equal("1500,3000,6000,4500", frame.Position());
             }
+
+            var leaveTopAsIs = "-9999,4500,6000,4500";
+            frame.SetPosition(ref leaveTopAsIs);
+            Assert.Equal("1500,4500,6000,4500", frame.Position());
+            var leaveLeftAsIs = "3000,-9999,6000,4500";
+            frame.SetPosition(ref leaveLeftAsIs);
+            Assert.Equal("3000,4500,6000,4500", frame.Position());
         }
 
         [Fact]

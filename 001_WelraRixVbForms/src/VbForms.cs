@@ -338,7 +338,7 @@ namespace WelraRix.VbForms {
 				if (this._Helper.InitialTopTwip != this._Helper.LeaveAsIs) {
 					this.Top = this._Helper.InitialTopPixel;
 				}
-				if (this._Helper.InitialTopTwip != this._Helper.LeaveAsIs) {
+				if (this._Helper.InitialLeftTwip != this._Helper.LeaveAsIs) {
 					this.Left = this._Helper.InitialLeftPixel;
 				}
 			}
