@@ -80,7 +80,7 @@ namespace WelraRix.VbForms
             }
 
             var args = new object[] { caller.ScreenKey, parameterType, parameters };
-            NewLateBinding.LateCall(ScreenControl(target), null, "shellExecute", args, null, null, new[] { true, true, true }, true);
+            CallScreen(target, "shellExecute", args);
             return args[2];
         }
 
@@ -104,7 +104,7 @@ namespace WelraRix.VbForms
                 if (listener == source)
                     continue;
                 var args = new object[] { dataSource, source.ScreenKey, data };
-                NewLateBinding.LateCall(ScreenControl(listener), null, "ShellListenerChanged", args, null, null, new[] { true, true, true }, true);
+                CallScreen(listener, "ShellListenerChanged", args);
             }
         }
 
@@ -150,9 +150,11 @@ namespace WelraRix.VbForms
             return null;
         }
 
-        private static Control ScreenControl(VbControlForm form)
+        /// <summary>Calls a method of the form's screen control by late binding, copying the by-ref
+        /// arguments back into <paramref name="args"/>.</summary>
+        private static void CallScreen(VbControlForm form, string method, object[] args)
         {
-            return form.Controls["vbCtrl"];
+            NewLateBinding.LateCall(form.Controls["vbCtrl"], null, method, args, null, null, new[] { true, true, true }, true);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace SyriRexHost
 
         public object get_Field(object pFieldIndex)
         {
-            return pFieldIndex is string name ? _rows.Rows[_position][name] : _rows.Rows[_position][Convert.ToInt32(pFieldIndex)];
+            return _rows.Rows[_position][HostQuery.Column(_rows, pFieldIndex)];
         }
 
         public bool MoveNext()

@@ -30,15 +30,12 @@ namespace SyriRexHost
 
         public object get_Field(object pFieldName)
         {
-            return pFieldName is string name ? Current[name] : Current[Convert.ToInt32(pFieldName)];
+            return Current[HostQuery.Column(_table, pFieldName)];
         }
 
         public void set_Field(object pFieldName, object p1)
         {
-            if (pFieldName is string name)
-                Current[name] = p1 ?? DBNull.Value;
-            else
-                Current[Convert.ToInt32(pFieldName)] = p1 ?? DBNull.Value;
+            Current[HostQuery.Column(_table, pFieldName)] = p1 ?? DBNull.Value;
         }
 
         /// <summary>Adds a row with a new key at once, and makes it the current row.</summary>

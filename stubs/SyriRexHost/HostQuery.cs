@@ -171,6 +171,12 @@ namespace SyriRexHost
                 : name.Value);
         }
 
+        /// <summary>The column a recordset field names, by its name or its position.</summary>
+        internal static DataColumn Column(DataTable table, object field)
+        {
+            return field is string name ? table.Columns[name] : table.Columns[Convert.ToInt32(field)];
+        }
+
         private static string Unbracket(string name)
         {
             return name.Replace("[", "").Replace("]", "");
