@@ -869,8 +869,33 @@ namespace MSComCtl2
 
         public void Dispose()
         {
-            // This only suppresses finalization. Sinks advised by add_* methods stay connected
-            // until each handler is removed.
+            // Sinks advised by add_* methods are disconnected and the connection point is released
+            // before finalization is suppressed.
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        if (this.m_aEventSinkHelpers != null)
+                        {
+                            foreach (DUpDownEvents_SinkHelper tmpSink in this.m_aEventSinkHelpers)
+                            {
+                                this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            }
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (System.Exception)
+                {
+                }
+                finally
+                {
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
