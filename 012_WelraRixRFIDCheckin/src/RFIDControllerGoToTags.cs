@@ -197,9 +197,9 @@ namespace WelraRix.RFIDCheckin
                         // other record type throws and is reported as a read error.
                         var record = (NdefMimeRecord)ndefMessage.NdefRecords[0];
                         var data = record.Payload;
-                        // ASCII matches WriteData; non-ASCII characters in names become '?' on
-                        // both sides, so the round-trip comparison still matches.
-                        tagData = Encoding.ASCII.GetString(data);
+                        // UTF-8 matches WriteData, so non-ASCII characters in names survive the
+                        // round trip and the comparison still matches.
+                        tagData = Encoding.UTF8.GetString(data);
                     }
                     else
                     {
@@ -537,7 +537,7 @@ namespace WelraRix.RFIDCheckin
                     }
 
                     const string cMimeType = "application/json";
-                    var data = Encoding.ASCII.GetBytes(tagJsonData);
+                    var data = Encoding.UTF8.GetBytes(tagJsonData);
                     var record = new NdefMimeRecord(cMimeType, data);
                     // The message holds one record, replacing whatever was on the tag, which is
                     // what ReadData's first-record read relies on.
