@@ -135,8 +135,33 @@ namespace MSComCtl2
         }
         public void Dispose()
         {
-            // The class has no finalizer of its own, so this only suppresses finalization. Sinks
-            // advised by the event adds stay connected until each handler is removed.
+            // Sinks advised by the event adds are disconnected and the connection point is released
+            // before finalization is suppressed.
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        if (m_aEventSinkHelpers != null)
+                        {
+                            foreach (DFlatSBEvents_SinkHelper sink in m_aEventSinkHelpers)
+                            {
+                                m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                            }
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
     }
