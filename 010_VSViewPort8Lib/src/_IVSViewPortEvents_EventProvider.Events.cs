@@ -1,7 +1,11 @@
 namespace VSViewPort8Lib;
 
+using System;
+using System.Runtime.InteropServices;
+
 /// <summary>
-/// The provider's add_/remove_ methods serve as the accessors of _IVSViewPortEvents_Event's events.
+/// The provider's add_/remove_ methods serve as the accessors of _IVSViewPortEvents_Event's events;
+/// the finalizer, which Dispose runs, ends every helper's connection and releases the connection point.
 /// </summary>
 internal sealed partial class _IVSViewPortEvents_EventProvider
 {
@@ -16,4 +20,19 @@ internal sealed partial class _IVSViewPortEvents_EventProvider
     event _IVSViewPortEvents_MouseUpEventHandler _IVSViewPortEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
 
     event _IVSViewPortEvents_ScrollEventHandler _IVSViewPortEvents_Event.Scroll { add { add_Scroll(value); } remove { remove_Scroll(value); } }
+
+    ~_IVSViewPortEvents_EventProvider()
+    {
+        try
+        {
+            if (m_ConnectionPoint == null)
+                return;
+            foreach (_IVSViewPortEvents_SinkHelper helper in m_aEventSinkHelpers)
+                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+        catch (Exception)
+        {
+        }
+    }
 }
