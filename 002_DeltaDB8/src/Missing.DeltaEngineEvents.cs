@@ -114,5 +114,23 @@ namespace DeltaDB8
             add { this.add_LogEvent(value); }
             remove { this.remove_LogEvent(value); }
         }
+
+        /// <summary>
+        /// Dispose runs this: it ends every helper's connection and releases the connection point.
+        /// </summary>
+        ~__DeltaEngine_EventProvider()
+        {
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                    return;
+                foreach (__DeltaEngine_SinkHelper helper in this.m_aEventSinkHelpers)
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }
