@@ -1,5 +1,5 @@
 // Stands in for the DAO type library (Microsoft DAO object library), which no package registry
-// serves. It declares only the DAO types that part 002 (DeltaDB8) names in its signatures, and
+// serves. It declares only the DAO types that the DeltaDB8 interop names in its signatures, and
 // none of their members, since no code in the repo calls any.
 namespace DAO
 {

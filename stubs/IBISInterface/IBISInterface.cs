@@ -1,5 +1,5 @@
 // Stand-in for the client's interface type library (IBISInterface), which no package registry serves.
-// It declares, in the generated interop style, only the interfaces and members that the first commit
+// It declares, in the generated interop style, only the interfaces and members that the project
 // implements or calls: the client logic that screens and controls are given, and the container a
 // control sits in.
 using System.Runtime.CompilerServices;
