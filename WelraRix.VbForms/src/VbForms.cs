@@ -158,9 +158,9 @@ namespace WelraRix.VbForms {
 		public VbControlForm(ref System.Windows.Forms.Control rControl, IBISInterface.IBISClientLogic pClientLogic, string pScreenKey, ref System.Windows.Forms.Form parent) {
 			this.Disposed += new System.EventHandler(VbControlForm_Disposed);
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(VbControlForm_FormClosed);
-			this.Load += new System.EventHandler(Form1_Load);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVbControl_FormClosing);
-			this.Resize += new System.EventHandler(this.frmVbControl_Resize);
+			this.Load += new System.EventHandler(VbControlForm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VbControlForm_FormClosing);
+			this.Resize += new System.EventHandler(this.VbControlForm_Resize);
 			this.Shown += new System.EventHandler(VbControlForm_Shown);
 			// MdiParent is set before InitializeComponent, so the form is an MDI child from the
 			// start.
@@ -174,7 +174,7 @@ namespace WelraRix.VbForms {
 		}
 		private void VbControlForm_Disposed(object sender, System.EventArgs e) {
 		}
-		private void Form1_Load(object sender, System.EventArgs e) {
+		private void VbControlForm_Load(object sender, System.EventArgs e) {
 			((System.ComponentModel.ISupportInitialize)(this._VBCtrl)).BeginInit();
 			this.SuspendLayout();
 			this._VBCtrl.Enabled = true;
@@ -368,7 +368,7 @@ namespace WelraRix.VbForms {
 		}
 		public void ZOrder() {
 		}
-		private void frmVbControl_Resize(object sender, System.EventArgs e) {
+		private void VbControlForm_Resize(object sender, System.EventArgs e) {
 			// Resize can fire before Load has added the control, for example when
 			// InitializeComponent sets ClientSize. The flag stops _VBCtrl from being resized until
 			// then.
