@@ -199,16 +199,16 @@ namespace WelraRix.VbForms {
 			try {
 				string wayInStr = "MinSize";
 				string str;
-				int left, right;
+				int minWidth, minHeight;
 				object argData = "";
 				str = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((SyriRex._IEmbeddedControl)this._EmbeddedControl).ExtenderMethod(wayInStr, ref argData));
-				left = System.Convert.ToInt32(str.Split(",".ToCharArray())[0]);
-				right = System.Convert.ToInt32(str.Split(",".ToCharArray())[1]);
+				minWidth = System.Convert.ToInt32(str.Split(",".ToCharArray())[0]);
+				minHeight = System.Convert.ToInt32(str.Split(",".ToCharArray())[1]);
 				// MinSize comes back from the control as "width,height" in twips. Dividing by 15
 				// converts it to pixels at 96 DPI, so "1500,900" becomes 100x60. A missing comma
 				// or a non-numeric part throws, and the empty catch then leaves _FormMinSize at
 				// 0x0.
-				this._FormMinSize = new System.Drawing.Size((int)System.Math.Round(left / 15d), (int)System.Math.Round(right / 15d));
+				this._FormMinSize = new System.Drawing.Size((int)System.Math.Round(minWidth / 15d), (int)System.Math.Round(minHeight / 15d));
 			} catch (System.Exception) {
 			}
 			
