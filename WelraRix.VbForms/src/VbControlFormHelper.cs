@@ -28,21 +28,21 @@ namespace WelraRix.VbForms
         public int LeaveAsIs { get { return _LeaveAsIs; } }
 
         /// <summary>
-        /// Despite the parameter name, the input is in twips; it is divided by 15 and rounded to
-        /// the nearest pixel, e.g. 1500 twips gives 100 and 22 twips gives 1.
+        /// The input is in twips; it is divided by 15 and rounded to the nearest pixel, e.g. 1500
+        /// twips gives 100 and 22 twips gives 1.
         /// </summary>
-        public int TwipsToPixels(int pixelValue)
+        public int TwipsToPixels(int twipValue)
         {
-            return checked((int)Math.Round(pixelValue / (double)TwipsPerPixel));
+            return checked((int)Math.Round(twipValue / (double)TwipsPerPixel));
         }
 
         /// <summary>
-        /// Despite the parameter name, the input is in pixels; e.g. 100 pixels gives 1500 twips,
-        /// and checked arithmetic throws on overflow instead of wrapping.
+        /// The input is in pixels; e.g. 100 pixels gives 1500 twips, and checked arithmetic throws
+        /// on overflow instead of wrapping.
         /// </summary>
-        public int PixelsToTwips(int twipValue)
+        public int PixelsToTwips(int pixelValue)
         {
-            return checked(twipValue * TwipsPerPixel);
+            return checked(pixelValue * TwipsPerPixel);
         }
 
         public int InitialTopPixel
