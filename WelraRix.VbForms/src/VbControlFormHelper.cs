@@ -21,7 +21,7 @@ namespace WelraRix.VbForms
         private int _initialLeftTwip;
         private int _initialHeightTwip;
         private int _initialWidthTwip;
-        private const string Seperator = ",";
+        private const string Separator = ",";
         private const int TwipsPerPixel = 15;
 
 
@@ -77,9 +77,9 @@ namespace WelraRix.VbForms
         {
             // The order is top, left, width, height, matching the order ParseTwipLocationString
             // reads back.
-            return Conversions.ToString(PixelsToTwips(frm.Top)) + Seperator +
-                Conversions.ToString(PixelsToTwips(frm.Left)) + Seperator +
-                Conversions.ToString(PixelsToTwips(frm.Width)) + Seperator +
+            return Conversions.ToString(PixelsToTwips(frm.Top)) + Separator +
+                Conversions.ToString(PixelsToTwips(frm.Left)) + Separator +
+                Conversions.ToString(PixelsToTwips(frm.Width)) + Separator +
                 Conversions.ToString(PixelsToTwips(frm.Height));
         }
 
