@@ -22,7 +22,7 @@ namespace WelraRix.VbForms
         private int _initialHeightTwip;
         private int _initialWidthTwip;
         private const string Separator = ",";
-        private const int TwipsPerPixel = 15;
+        internal const int TwipsPerPixel = 15;
 
 
         public int LeaveAsIs { get { return _LeaveAsIs; } }

@@ -208,7 +208,7 @@ namespace WelraRix.VbForms {
 				// converts it to pixels at 96 DPI, so "1500,900" becomes 100x60. A missing comma
 				// or a non-numeric part throws, and the empty catch then leaves _FormMinSize at
 				// 0x0.
-				this._FormMinSize = new System.Drawing.Size((int)System.Math.Round(minWidth / 15d), (int)System.Math.Round(minHeight / 15d));
+				this._FormMinSize = new System.Drawing.Size((int)System.Math.Round(minWidth / (double)VbControlFormHelper.TwipsPerPixel), (int)System.Math.Round(minHeight / (double)VbControlFormHelper.TwipsPerPixel));
 			} catch (System.Exception) {
 			}
 			
