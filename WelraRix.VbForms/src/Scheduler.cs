@@ -107,7 +107,7 @@ namespace WelraRix.VbForms
                 // 9:20 gives one line "Note @ 9:00".
                 if (Conversions.ToBoolean(Operators.OrObject(DateTime.Compare(AvailStart, EndOfPrevious) != 0, Operators.CompareObjectNotEqual(PreviousResourceID, DeltaRs.get_Field("ResourceID"), false))))
                 {
-                    ListOfDeleted.Add(Conversions.ToString(Note + " @ " + AvailStart.ToString("t")));
+                    ListOfDeleted.Add(Note + " @ " + AvailStart.ToString("t"));
                 }
 
                 EndOfPrevious = AvailStart.AddMinutes(10.0D);

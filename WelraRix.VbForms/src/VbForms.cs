@@ -71,14 +71,14 @@ namespace WelraRix.VbForms {
 			object argsvrCode = svrCode;
 			// StartIbisClient takes the server code by reference, so any value it writes back is
 			// copied into svrCode. The window stays visible only while this call runs.
-			this._startupOK = ((SyriRex._StartupProcess)sup).StartIbisClient(ref argsvrCode);
+			this._startupOK = sup.StartIbisClient(ref argsvrCode);
 			svrCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(argsvrCode);
 			this.Visible = false;
 			
 			if (this._startupOK) {
 				// A null reply counts as empty, and only an empty reply means the logon succeeded.
 				// Any other text is the reason for failure and is handed back in logonResult.
-				logonResult = ((SyriRex._ClientLogic)((SyriRex._StartupProcess)sup).ClientLogic).RequestLogon(logonName, password, true, 3600) ?? "";
+				logonResult = sup.ClientLogic.RequestLogon(logonName, password, true, 3600) ?? "";
 				res = logonResult.Length == 0;
 			}
 			else {
@@ -195,13 +195,13 @@ namespace WelraRix.VbForms {
 			// before Load so it can call back into this form.
 			this._EmbeddedControl = ((SyriRex.IEmbeddedControl)Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(argctrl, null, "EmbeddedControlInterface", new object[] { }, null, null, null));
 			SyriRex.IParentForm ifParent = this;
-			((SyriRex._IEmbeddedControl)this._EmbeddedControl).SetParent(ref ifParent);
+			this._EmbeddedControl.SetParent(ref ifParent);
 			try {
 				string wayInStr = "MinSize";
 				string str;
 				int minWidth, minHeight;
 				object argData = "";
-				str = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(((SyriRex._IEmbeddedControl)this._EmbeddedControl).ExtenderMethod(wayInStr, ref argData));
+				str = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(this._EmbeddedControl.ExtenderMethod(wayInStr, ref argData));
 				minWidth = System.Convert.ToInt32(str.Split(",".ToCharArray())[0]);
 				minHeight = System.Convert.ToInt32(str.Split(",".ToCharArray())[1]);
 				// MinSize comes back from the control as "width,height" in twips. Dividing by 15
@@ -212,7 +212,7 @@ namespace WelraRix.VbForms {
 			} catch (System.Exception) {
 			}
 			
-			((SyriRex._IEmbeddedControl)this._EmbeddedControl).Load();
+			this._EmbeddedControl.Load();
 			// The control is sized only after its own Load, and from then on it always fills the
 			// client area.
 			this._VBCtrl.Size = new System.Drawing.Size(this.ClientSize.Width, this.ClientSize.Height);
