@@ -32,8 +32,7 @@ namespace WelraRix.App.DataObjects
                 var blue = (byte)(iColour >> 0);
                 // The low byte goes to the red argument, which mirrors the setter. Swapping the
                 // order here breaks the round trip.
-                Color clr = Color.FromArgb(alpha, blue, green, red);
-                return clr;
+                return Color.FromArgb(alpha, blue, green, red);
             }
             set { DisplayColour = (value.A << 24) | (value.B << 16) | (value.G << 8) | (value.R << 0); }
         }

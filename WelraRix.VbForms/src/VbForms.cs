@@ -180,20 +180,18 @@ namespace WelraRix.VbForms {
 			this._VBCtrl.Enabled = true;
 			this._VBCtrl.Location = new System.Drawing.Point(0, 0);
 			this._VBCtrl.Name = "vbCtrl";
-			System.Windows.Forms.Control argCtl = this._VBCtrl;
 			// The resource key is the control's type name plus "1.OcxState". A control of type
 			// AxFoo would need a resource named "AxFoo1.OcxState".
 			string argSource = Microsoft.VisualBasic.CompilerServices.Versioned.TypeName(this._VBCtrl) + "1.OcxState";
-			Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateSet(argCtl, null, "OcxState", new object[] { ((System.Windows.Forms.AxHost.State)(My.Resources.Resources.ResourceManager.GetObject(argSource, this.resourceCulture))) }, null, null);
+			Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateSet(this._VBCtrl, null, "OcxState", new object[] { ((System.Windows.Forms.AxHost.State)(My.Resources.Resources.ResourceManager.GetObject(argSource, this.resourceCulture))) }, null, null);
 			this._VBCtrl.TabIndex = 0;
 			this.Controls.Add(this._VBCtrl);
 			((System.ComponentModel.ISupportInitialize)(this._VBCtrl)).EndInit();
 			this.ResumeLayout(false);
-			object argctrl = this._VBCtrl;
 			// The embedded interface is reached by late binding, so a control without
 			// EmbeddedControlInterface fails here at run time. The control needs its parent set
 			// before Load so it can call back into this form.
-			this._EmbeddedControl = ((SyriRex.IEmbeddedControl)Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(argctrl, null, "EmbeddedControlInterface", new object[] { }, null, null, null));
+			this._EmbeddedControl = ((SyriRex.IEmbeddedControl)Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(this._VBCtrl, null, "EmbeddedControlInterface", new object[] { }, null, null, null));
 			SyriRex.IParentForm ifParent = this;
 			this._EmbeddedControl.SetParent(ref ifParent);
 			try {
@@ -226,8 +224,7 @@ namespace WelraRix.VbForms {
 		}
 		public int FormCount() {
 			// Members like this give the control a fixed answer instead of the form's real state.
-			int FormCountRet = default;
-			return FormCountRet;
+			return 0;
 		}
 		public void FormShellAddListener(string pDataSource) {
 			App.Controller.FormController.AddListener(this, pDataSource);
@@ -236,7 +233,6 @@ namespace WelraRix.VbForms {
 			App.Controller.FormController.NotifyListener(this, pDataSource, System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(rVariantData));
 		}
 		public object FormShellExecute(string pTargetScreen, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue("")]  string pParameterType, [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(0)]  ref object rParameters) {
-			object FormShellExecuteRet = default;
 			switch (pTargetScreen.ToLower()) {
 				case "encrypt": {
 						
@@ -279,7 +275,7 @@ namespace WelraRix.VbForms {
 			}
 			
 			// Always returns null. Every result goes back to the caller through rParameters.
-			return FormShellExecuteRet;
+			return null;
 		}
 		public void FormShellNotifyListener(string pDataSource, string pSourceScreen, ref object rVariantData) {
 			App.Controller.FormController.NotifyListener(this, pDataSource, System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(rVariantData));
@@ -309,8 +305,7 @@ namespace WelraRix.VbForms {
 			return true;
 		}
 		public short MousePointer() {
-			short mousePointRet = default;
-			return mousePointRet;
+			return 0;
 		}
 		/// <summary>
 		/// The position string is built by the helper from this form. SetPosition reads the same
@@ -349,8 +344,7 @@ namespace WelraRix.VbForms {
 		}
 		public int top() {
 			this.ZOrder();
-			int topRet = default;
-			return topRet;
+			return 0;
 		}
 		public void UnloadMe(ref string pScreenName) {
 			this._fromUnloadMe = true;
@@ -363,8 +357,7 @@ namespace WelraRix.VbForms {
 			return this._Helper.PixelsToTwips(this.Width);
 		}
 		public short WindowState() {
-			short stateRet = default;
-			return stateRet;
+			return 0;
 		}
 		public void ZOrder() {
 		}
