@@ -230,7 +230,7 @@ namespace WelraRix.VbForms
             while (!Dset.EOF())
             {
                 var StartDateTime = Conversions.ToDate(Dset.get_Field("ServiceDateTime"));
-                int tempFk_Service = Conversions.ToInteger(Dset.get_Field("BookServiceID"));
+                int BookServiceID = Conversions.ToInteger(Dset.get_Field("BookServiceID"));
                 // One reservation per booking and resource pair; its first row, the earliest by
                 // time, supplies the header fields.
                 ThisID = Dset.get_Field("TourBookID").ToString() + "|" + Dset.get_Field("ResourceID").ToString();
@@ -251,7 +251,7 @@ namespace WelraRix.VbForms
                     NextReservation.BalanceInc = Conversions.ToDecimal(Dset.get_Field("BalanceInc"));
                 }
 
-                NextReservation.BookServiceKeys.Add(tempFk_Service);
+                NextReservation.BookServiceKeys.Add(BookServiceID);
                 // Each service row covers ten minutes, and the reservation end is the latest of
                 // these, e.g. rows at 9:00 and 9:10 end at 9:20.
                 var EndDateTime = StartDateTime.AddMinutes(10.0D);
@@ -275,7 +275,7 @@ namespace WelraRix.VbForms
             int Index = 0;
             SqlSelection = " WHERE BookServiceID IN(" + KeyListOnly(reservationKeysCSV) + ")";
             DeltaRs = General.OpenDeltaRsAndSlice(clientLogic, "TourBookService", "", SqlSelection, "Order By ServiceDateTime");
-            var TestDate = startDateTime;
+            var ServiceDateTime = startDateTime;
             string ProdComp = "";
             string ServCode = "";
             string SvrCode = "";
@@ -284,10 +284,10 @@ namespace WelraRix.VbForms
             string ServiceAvail = "";
             int ResPlaces = 1;
 
-            bool TestInit = true;
+            bool CodesNotRead = true;
             var KeyList = new List<int>();
             // At most 100 ten-minute rows are written; the range is rounded up to whole slots.
-            while ((DateTime.Compare(TestDate, endDateTime) < 0) & (Index < 100))
+            while ((DateTime.Compare(ServiceDateTime, endDateTime) < 0) & (Index < 100))
             {
                 if (DeltaRs.EOF())
                 {
@@ -298,7 +298,7 @@ namespace WelraRix.VbForms
                 {
                     // Product and service codes are copied from the first existing row and reused
                     // on every row. If no keyed rows exist, they stay empty and ResPlaces stays 1.
-                    if (TestInit)
+                    if (CodesNotRead)
                     {
                         ProdComp = Conversions.ToString(DeltaRs.get_Field("ProdComp"));
                         ServCode = Conversions.ToString(DeltaRs.get_Field("ServiceCode"));
@@ -307,7 +307,7 @@ namespace WelraRix.VbForms
                         gkServiceAvail = Conversions.ToString(DeltaRs.get_Field("gkServiceAvailCode"));
                         ServiceAvail = Conversions.ToString(DeltaRs.get_Field("serviceAvailCode"));
                         ResPlaces = Conversions.ToInteger(DeltaRs.get_Field("ResPlaces"));
-                        TestInit = false;
+                        CodesNotRead = false;
                     }
 
                     DeltaRs.Edit();
@@ -323,9 +323,9 @@ namespace WelraRix.VbForms
                 DeltaRs.set_Field("serviceAvailCode", ServiceAvail);
                 DeltaRs.set_Field("ResPlaces", ResPlaces);
                 DeltaRs.set_Field("ResourceID", resourceID);
-                DeltaRs.set_Field("ServiceDateTime", TestDate);
-                DeltaRs.set_Field("DropoffDateTime", TestDate.AddMinutes(10.0D));
-                TestDate = TestDate.AddMinutes(10.0D);
+                DeltaRs.set_Field("ServiceDateTime", ServiceDateTime);
+                DeltaRs.set_Field("DropoffDateTime", ServiceDateTime.AddMinutes(10.0D));
+                ServiceDateTime = ServiceDateTime.AddMinutes(10.0D);
                 DeltaRs.Update();
                 // The key is read after Update, unlike SetServiceResAvail.
                 KeyList.Add(Conversions.ToInteger(DeltaRs.get_Field("BookServiceID")));
