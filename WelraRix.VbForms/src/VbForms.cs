@@ -182,8 +182,8 @@ namespace WelraRix.VbForms {
 			this._VBCtrl.Name = "vbCtrl";
 			// The resource key is the control's type name plus "1.OcxState". A control of type
 			// AxFoo would need a resource named "AxFoo1.OcxState".
-			string argSource = Microsoft.VisualBasic.CompilerServices.Versioned.TypeName(this._VBCtrl) + "1.OcxState";
-			Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateSet(this._VBCtrl, null, "OcxState", new object[] { ((System.Windows.Forms.AxHost.State)(My.Resources.Resources.ResourceManager.GetObject(argSource, this.resourceCulture))) }, null, null);
+			string ocxStateKey = Microsoft.VisualBasic.CompilerServices.Versioned.TypeName(this._VBCtrl) + "1.OcxState";
+			Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateSet(this._VBCtrl, null, "OcxState", new object[] { ((System.Windows.Forms.AxHost.State)(My.Resources.Resources.ResourceManager.GetObject(ocxStateKey, this.resourceCulture))) }, null, null);
 			this._VBCtrl.TabIndex = 0;
 			this.Controls.Add(this._VBCtrl);
 			((System.ComponentModel.ISupportInitialize)(this._VBCtrl)).EndInit();
