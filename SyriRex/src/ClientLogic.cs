@@ -4,10 +4,10 @@ namespace SyriRex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    // The client objects' interfaces that the first commit uses and does not declare: ClientLogic
+    // The client objects' interfaces that the project's code uses: ClientLogic
     // (with the members of ClientLogicClass that callers reach through it), the StartupProcess that
     // starts it, and the UserSession that ClientLogicClass takes. DispIds are ClientLogicClass's where
-    // it gives them; interface ids are new.
+    // it gives them; the interface ids are assigned here.
 
     [ComImport, Guid("5C66FFBE-C95A-4E08-B897-3D902C3A9822"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ClientLogic

@@ -1,6 +1,6 @@
 namespace SyriRex
 {
-    // The controls' enumerations that the first commit uses and does not declare, with the
+    // The controls' enumerations that the project's code uses, with the
     // members it names.
 
     public enum eDlbMove

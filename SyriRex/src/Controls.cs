@@ -4,11 +4,11 @@ namespace SyriRex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    // The IBIS controls' interfaces that the first commit does not declare: each coclass's default
+    // The IBIS controls' interfaces: each coclass's default
     // interface _X with the members the coclass implements (same DispIds and signatures) and the
     // properties the ActiveX wrappers of AxInterop.SyriRex read and write (their DispIds), the coclass
     // interface X, and the controls' outgoing dispinterfaces, managed event views and event delegates
-    // that the sink helpers, event providers and wrappers use. New interface ids where the code gives
+    // that the sink helpers, event providers and wrappers use. Interface ids are assigned here where the code gives
     // none; the outgoing interfaces take the IIDs their event providers ask for.
 
     [ComImport, Guid("B85581E6-D656-4849-AED3-AA18BFEBB08A"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

@@ -3,8 +3,8 @@ namespace SyriRex
     using System;
     using System.Runtime.InteropServices;
 
-    // The event providers' finalizers, which their Dispose methods run and the first commit does not
-    // declare: each ends the connection of every sink helper still advised and releases the connection
+    // The event providers' finalizers, which their Dispose methods run:
+    // each ends the connection of every sink helper still advised and releases the connection
     // point.
 
     internal sealed partial class __AccInvoice_EventProvider

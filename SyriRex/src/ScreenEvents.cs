@@ -5,7 +5,7 @@ namespace SyriRex
     using System.Runtime.InteropServices;
 
     // Outgoing (event) dispinterfaces of the screen controls and their managed event views, which the
-    // sink helpers and event providers implement and the first commit does not declare. Each IID is the
+    // sink helpers and event providers implement. Each IID is the
     // one the event provider asks the connection point container for; DispIds follow the order of the
     // sink helper's methods. Only the events the providers and sink helpers handle are declared.
 

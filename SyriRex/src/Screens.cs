@@ -5,8 +5,8 @@ namespace SyriRex
     using System.Runtime.InteropServices;
 
     // The screen controls' default interfaces that the ActiveX wrappers of AxInterop.SyriRex call and
-    // the first commit does not declare, with the members the wrappers call. The embedded-control members
-    // every screen has take the DispIds that Booking___v0 gives them; interface ids are new. Last, the
+    // the project's code uses, with the members the wrappers call. The embedded-control members
+    // every screen has take the DispIds that Booking___v0 gives them; interface ids are assigned here. Last, the
     // outgoing interfaces of the screens that only the wrappers name, without events.
 
     [ComImport, Guid("7394A149-1FC0-400C-8EA9-7C315ED5A2C7"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

@@ -3,10 +3,10 @@ namespace SyriRex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    // The interfaces between a screen control and the form that hosts it, which the first commit
-    // uses and does not declare: IParentForm, which the host form implements and the screen calls
+    // The interfaces between a screen control and the form that hosts it, which the project's code
+    // uses: IParentForm, which the host form implements and the screen calls
     // back, and the screen's embedded-control interface. Members are those the host form implements
-    // and calls; interface ids and DispIds are new.
+    // and calls; the interface ids and DispIds are assigned here.
 
     [ComImport, Guid("0BAA2822-47C0-409F-81DF-F3680D699A1C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParentForm

@@ -6,7 +6,7 @@ namespace SyriRex
 
     // The logon window's progress control: the default interface that AxStartupMonitor of
     // AxInterop.SyriRex keeps as ocx, with the two members LogonForm calls. Its outgoing interface
-    // __StartupMonitor is in ScreenEvents.cs. The interface id is new.
+    // __StartupMonitor is in ScreenEvents.cs. The interface id is assigned here.
 
     [ComImport, Guid("37077F42-48CB-48D8-8B5A-5811AA80AD25"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _StartupMonitor
