@@ -100,11 +100,11 @@ namespace SyriRex
                 __Communication_SinkHelper pEventSink = null;
                 // The count is taken before the loop, and it stays valid because the loop breaks
                 // right after the one RemoveAt.
-                int num = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers.Count;
                 //Special case - only one subscriber, release the private data.  This
                 //will force a new connection point to be found and a new ArrayList to be
                 //allocated should add_ProcessRequest be called
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < sinkCount; i++)
                 {
                     //grab a helper object from the list
                     pEventSink = (__Communication_SinkHelper)m_aEventSinkHelpers[i];
@@ -117,7 +117,7 @@ namespace SyriRex
                         m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
 
                         //Special case - only one event registration, destroy the connection point and private data
-                        if (num == 1)
+                        if (sinkCount == 1)
                         {
                             // Only when the last registration goes is the connection point
                             // released and both fields cleared, so the next add calls Init again.
@@ -185,11 +185,11 @@ namespace SyriRex
                 __Communication_SinkHelper pEventSink = null;
                 // This count is the whole list, including sinks for other events, so the release
                 // below needs this to be the only registration of any kind.
-                int num = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers.Count;
                 //Special case - only one subscriber, release the private data.  This
                 //will force a new connection point to be found and a new ArrayList to be
                 //allocated should add_ProcessRequest2 be called
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < sinkCount; i++)
                 {
                     //grab a helper object from the list
                     pEventSink = (__Communication_SinkHelper)m_aEventSinkHelpers[i];
@@ -202,7 +202,7 @@ namespace SyriRex
                         m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
 
                         //Special case - only one event registration, destroy the connection point and private data
-                        if (num == 1)
+                        if (sinkCount == 1)
                         {
                             // The connection point is released only when this was the sole
                             // registration across all events.
@@ -262,11 +262,11 @@ namespace SyriRex
                 // Only ProcessRequestXML delegates take part in the match.
                 __Communication_SinkHelper pEventSink = null;
                 // The count covers sinks for every event, not only this one.
-                int num = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers.Count;
                 //Special case - only one subscriber, release the private data.  This
                 //will force a new connection point to be found and a new ArrayList to be
                 //allocated should add_ProcessRequestXML be called
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < sinkCount; i++)
                 {
                     //grab a helper object from the list
                     pEventSink = (__Communication_SinkHelper)m_aEventSinkHelpers[i];
@@ -279,7 +279,7 @@ namespace SyriRex
                         m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
 
                         //Special case - only one event registration, destroy the connection point and private data
-                        if (num == 1)
+                        if (sinkCount == 1)
                         {
                             // The release happens only when this was the last registration of any
                             // event.
@@ -339,11 +339,11 @@ namespace SyriRex
                 // Only sinks carrying a ShowStatus delegate can match.
                 __Communication_SinkHelper pEventSink = null;
                 // The count includes sinks for all events.
-                int num = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers.Count;
                 //Special case - only one subscriber, release the private data.  This
                 //will force a new connection point to be found and a new ArrayList to be
                 //allocated should add_ShowStatus be called
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < sinkCount; i++)
                 {
                     //grab a helper object from the list
                     pEventSink = (__Communication_SinkHelper)m_aEventSinkHelpers[i];
@@ -356,7 +356,7 @@ namespace SyriRex
                         m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
 
                         //Special case - only one event registration, destroy the connection point and private data
-                        if (num == 1)
+                        if (sinkCount == 1)
                         {
                             // The release happens only for the sole remaining registration.
                             Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -415,11 +415,11 @@ namespace SyriRex
                 // Only sinks carrying a LogEvent delegate can match.
                 __Communication_SinkHelper pEventSink = null;
                 // The count includes sinks for all events.
-                int num = m_aEventSinkHelpers.Count;
+                int sinkCount = m_aEventSinkHelpers.Count;
                 //Special case - only one subscriber, release the private data.  This
                 //will force a new connection point to be found and a new ArrayList to be
                 //allocated should add_LogEvent be called
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < sinkCount; i++)
                 {
                     //grab a helper object from the list
                     pEventSink = (__Communication_SinkHelper)m_aEventSinkHelpers[i];
@@ -432,7 +432,7 @@ namespace SyriRex
                         m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
 
                         //Special case - only one event registration, destroy the connection point and private data
-                        if (num == 1)
+                        if (sinkCount == 1)
                         {
                             // The release happens only for the sole remaining registration.
                             Marshal.ReleaseComObject(m_ConnectionPoint);
