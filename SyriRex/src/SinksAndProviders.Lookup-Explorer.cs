@@ -541,7 +541,7 @@ namespace SyriRex {
         }
 
         public void remove_ShowProgress(__StartupProcess_ShowProgressEventHandler ShowProgressEvent) {
-            Int32 iEventCP;
+            Int32 sinkCount;
             Int32 i;
             __StartupProcess_SinkHelper pSink;
             bool lockTaken = false;
@@ -550,9 +550,9 @@ namespace SyriRex {
                 // The list is null before the first add and after the last remove. In that state a
                 // remove does nothing.
                 if (m_aEventSinkHelpers != null) {
-                    iEventCP = m_aEventSinkHelpers.Count;
+                    sinkCount = m_aEventSinkHelpers.Count;
                     i = 0;
-                    if (0 < iEventCP) {
+                    if (0 < sinkCount) {
                         do {
                             pSink = (__StartupProcess_SinkHelper)m_aEventSinkHelpers[i];
                             // Only the first sink whose delegate equals the handler is removed. A
@@ -567,10 +567,10 @@ namespace SyriRex {
                                 // cookie that Advise returned for this one sink, so only that
                                 // subscription is cut.
                                 m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
-                                // iEventCP is the count taken before removal. A value above 1
+                                // sinkCount is the count taken before removal. A value above 1
                                 // means other sinks remain, so the shared connection point must
                                 // stay alive for them.
-                                if (iEventCP > 1) {
+                                if (sinkCount > 1) {
                                     break;
                                 }
                                 // This was the last sink. The connection point is released and
@@ -583,7 +583,7 @@ namespace SyriRex {
                                 break;
                             }
                             i++;
-                        } while (i < iEventCP);
+                        } while (i < sinkCount);
                     }
                 }
             } finally {
@@ -618,16 +618,16 @@ namespace SyriRex {
         }
 
         public void remove_ShowProgressDownloadFiles(__StartupProcess_ShowProgressDownloadFilesEventHandler ShowProgressDownloadFilesEvent) {
-            Int32 iEventCP;
+            Int32 sinkCount;
             Int32 i;
             __StartupProcess_SinkHelper pSink;
             bool lockTaken = false;
             try {
                 Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null) {
-                    iEventCP = m_aEventSinkHelpers.Count;
+                    sinkCount = m_aEventSinkHelpers.Count;
                     i = 0;
-                    if (0 < iEventCP) {
+                    if (0 < sinkCount) {
                         do {
                             pSink = (__StartupProcess_SinkHelper)m_aEventSinkHelpers[i];
                             // This follows the same rules as remove_ShowProgress. It matches only
@@ -636,9 +636,9 @@ namespace SyriRex {
                             if (pSink.m_ShowProgressDownloadFilesDelegate != null && pSink.m_ShowProgressDownloadFilesDelegate.Equals(ShowProgressDownloadFilesEvent) != false) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
-                                // iEventCP holds the count before removal, so 1 means the list is
+                                // sinkCount holds the count before removal, so 1 means the list is
                                 // now empty.
-                                if (iEventCP > 1) {
+                                if (sinkCount > 1) {
                                     break;
                                 }
                                 Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -647,7 +647,7 @@ namespace SyriRex {
                                 break;
                             }
                             i++;
-                        } while (i < iEventCP);
+                        } while (i < sinkCount);
                     }
                 }
             } finally {
