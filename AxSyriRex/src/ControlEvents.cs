@@ -1,6 +1,6 @@
 namespace AxSyriRex
 {
-    // The event argument classes that the handler delegates of AxInterop.SyriRex.6.cs name for
+    // The event argument classes that the handler delegates of ControlEventHandlers.cs name for
     // controls whose wrappers the first commit does not hold. Each has a public field per argument
     // of the control's event (SyriRex.__X_YEventHandler), as the argument classes beside the
     // other wrappers do.
