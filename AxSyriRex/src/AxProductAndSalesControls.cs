@@ -1086,8 +1086,8 @@ namespace AxSyriRex
 
     /// <summary>
     /// Hosts the PaymentTypes component with the same attach, sink and state-check rules as
-    /// AxProduct. The file shows no multicaster class for it, but CreateSink still builds one and
-    /// advises __PaymentTypes.
+    /// AxProduct. Its multicaster, AxPaymentTypesEventMulticaster, is in AxPosAndPaymentControls.cs;
+    /// CreateSink builds one and advises __PaymentTypes.
     /// </summary>
     [System.ComponentModel.DesignTimeVisible(true)]
     [System.Windows.Forms.AxHost.ClsidAttribute("{de90b3a0-da9d-4da9-a1c4-1cf160b12a35}")]

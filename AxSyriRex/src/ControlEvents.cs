@@ -1,7 +1,7 @@
 namespace AxSyriRex
 {
     // The event argument classes that the handler delegates of ControlEventHandlers.cs name for
-    // controls whose wrappers the first commit does not hold. Each has a public field per argument
+    // controls that have no wrapper in this assembly. Each has a public field per argument
     // of the control's event (SyriRex.__X_YEventHandler), as the argument classes beside the
     // other wrappers do.
     public class __Avail_ProdSelectedEvent

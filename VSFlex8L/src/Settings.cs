@@ -1,7 +1,7 @@
 namespace VSFlex8L
 {
-    // The grid's setting enums that IVSFlexGrid and the other parts use and nothing declares. No file
-    // names any of their members, so none are declared; values pass to the control unchanged.
+    // The grid's setting enums, used by IVSFlexGrid and by the SyriRex controls. They declare no
+    // members; values pass to the control unchanged.
 
     public enum AlignmentSettings
     {

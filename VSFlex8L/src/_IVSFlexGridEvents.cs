@@ -3,7 +3,7 @@ namespace VSFlex8L
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
-    // The grid's source (event) interface, which the first commit uses and does not declare. The IID
+    // The grid's source (event) interface, which the sink helper implements. The IID
     // is the one the event provider looks up. Parameter lists follow the events' names and the
     // standard OLE events (unchecked against the control); -600..-608 and 1550..1555 are the stock
     // DispIds, the others are numbered here.

@@ -5,7 +5,7 @@ namespace VSFlex8L
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    // The provider's state and its finalizer, which the first commit uses and does not declare.
+    // The provider's state and its finalizer.
     internal sealed partial class _IVSFlexGridEvents_EventProvider
     {
         IConnectionPointContainer m_ConnectionPointContainer;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The managed event view of _IVSViewPortEvents, which VSViewPortClass and the event provider
-/// implement and the first commit does not declare. The provider does the connection-point work.
+/// implement. The provider does the connection-point work.
 /// </summary>
 [ComEventInterface(typeof(_IVSViewPortEvents), typeof(_IVSViewPortEvents_EventProvider))]
 [TypeLibType(16)]
