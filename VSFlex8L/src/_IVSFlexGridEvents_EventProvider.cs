@@ -22,7 +22,7 @@ namespace VSFlex8L
             m_ConnectionPointContainer.FindConnectionPoint(ref IID__IVSFlexGridEvents, out tmp);
             // This field also serves as the "connected" flag. The add methods call Init only while
             // it is null.
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A new list is made each time, because the last removal sets the list to null along
             // with the point.
             m_aEventSinkHelpers = new ArrayList();
