@@ -10,7 +10,7 @@ namespace AxSyriRex
     /// <summary>
     /// Wraps the IBISGrid ActiveX control. It raises the events that AxIBISGridEventMulticaster
     /// (AxIBISGridEvents.cs) receives from the control; their argument classes stand beside the
-    /// multicaster and their handler delegates in ControlEventHandlers.cs.
+    /// multicaster and their handler delegates in ControlEventHandlersAndAxEmailerTicket.cs.
     /// </summary>
     [AxHost.ClsidAttribute("{73af359b-c340-4097-bd6c-f107778ce4b7}")]
     [DesignTimeVisible(true)]

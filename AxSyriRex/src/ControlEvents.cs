@@ -1,7 +1,7 @@
 namespace AxSyriRex
 {
-    // The event argument classes that the handler delegates of ControlEventHandlers.cs name for
-    // controls that have no wrapper in this assembly. Each has a public field per argument
+    // The event argument classes that ControlEventHandlersAndAxEmailerTicket.cs's delegates name
+    // for controls that have no wrapper in this assembly. Each has a public field per argument
     // of the control's event (SyriRex.__X_YEventHandler), as the argument classes beside the
     // other wrappers do.
     public class __Avail_ProdSelectedEvent
