@@ -348,8 +348,7 @@ namespace AxSyriRex {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AppInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _AppInfo = this.ocx.AppInfo();
-            return _AppInfo;
+            return this.ocx.AppInfo();
         }
         
         /// <summary>
@@ -381,8 +380,7 @@ namespace AxSyriRex {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FooterTxt", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _FooterTxt = this.ocx.FooterTxt();
-            return _FooterTxt;
+            return this.ocx.FooterTxt();
         }
         
         /// <summary>
@@ -525,8 +523,7 @@ namespace AxSyriRex {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AppInfo", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _AppInfo = this.ocx.AppInfo();
-            return _AppInfo;
+            return this.ocx.AppInfo();
         }
         
         /// <summary>
