@@ -16,13 +16,13 @@ namespace VSFlex8L
         /// </summary>
         void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // Every helper is advised on the connection point found with this identifier.
             Guid IID__IVSFlexGridEvents = new Guid(0x1e71951e,0x8c5e,0x4853,0x9f,0x55,0xa,0x5c,0x24,0xda,0x79,0x75);
-            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IVSFlexGridEvents, out tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__IVSFlexGridEvents, out connectionPoint);
             // This field also serves as the "connected" flag. The add methods call Init only while
             // it is null.
-            m_ConnectionPoint = tmp;
+            m_ConnectionPoint = connectionPoint;
             // A new list is made each time, because the last removal sets the list to null along
             // with the point.
             m_aEventSinkHelpers = new ArrayList();

@@ -28,7 +28,7 @@ internal sealed partial class _IVSViewPortEvents_EventProvider : _IVSViewPortEve
     private void Init()
     {
         IConnectionPoint pCP = null;
-        Guid g = new Guid(new byte[] { 0xab, 0xe3, 0xb, 0xe1, 0x44, 0x3f, 0xb, 0x4d, 0xac, 0x97, 0xbd, 0x3a, 0xb, 0x65, 0x44, 0xbe }); m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+        Guid iid = new Guid(new byte[] { 0xab, 0xe3, 0xb, 0xe1, 0x44, 0x3f, 0xb, 0x4d, 0xac, 0x97, 0xbd, 0x3a, 0xb, 0x65, 0x44, 0xbe }); m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pCP);
         m_ConnectionPoint = pCP; m_aEventSinkHelpers = new ArrayList();
     }
 
