@@ -1,4 +1,4 @@
-// Declared for the build: types of the LordaLio type library that the files beside use and none declares.
+// Coclass interfaces of the LordaLio type library's field objects (fldBoolean, fldCurrency, fldDateTime, fldLong, fldString).
 using System.Runtime.InteropServices;
 
 namespace LordaLio

@@ -1,4 +1,4 @@
-// Declared for the build: types of the LordaLio type library that the files beside use and none declares.
+// Coclass interfaces of the LordaLio type library: each dX record interface over its default interface _dX.
 using System.Runtime.InteropServices;
 
 namespace LordaLio

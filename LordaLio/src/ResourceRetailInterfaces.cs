@@ -1,4 +1,4 @@
-// Declared for the build: types of the LordaLio type library that the files beside use and none declares.
+// Default interfaces of the LordaLio type library's resource and retail records (_dResourceAvail to _dRetailTransfer).
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

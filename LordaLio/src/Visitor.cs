@@ -1,4 +1,4 @@
-// Declared for the build: types of the LordaLio type library that the files beside use and none declares.
+// The LordaLio type library's visitor interfaces: IVisitor and _IVisitee, whose Accept every record class implements.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

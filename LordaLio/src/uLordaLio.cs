@@ -1,4 +1,4 @@
-// Declared for the build: types of the LordaLio type library that the files beside use and none declares.
+// The LordaLio type library's uLordaLio utility interfaces: field serialisation and GST helpers.
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 

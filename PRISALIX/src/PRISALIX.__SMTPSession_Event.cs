@@ -3,8 +3,8 @@ namespace PRISALIX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Managed event view of __SMTPSession, which SMTPSessionClass and the event provider implement
-    /// and the first commit does not declare. The provider does the connection-point work.
+    /// Managed event view of __SMTPSession, which SMTPSessionClass and the event provider implement.
+    /// The provider does the connection-point work.
     /// </summary>
     [ComEventInterface(typeof(__SMTPSession), typeof(__SMTPSession_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
     public interface __SMTPSession_Event
