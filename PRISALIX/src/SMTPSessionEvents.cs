@@ -110,7 +110,7 @@ namespace PRISALIX
             // interface the COM class exposes, or no connection point is found.
             Guid sourceIid = new Guid(new byte[] { 0xf8, 0x79, 0xf9, 6, 0x69, 0x67, 0x37, 0x4e, 0x8f, 30, 0x68, 0x2c, 0x59, 0x74, 0xad, 0x65 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref sourceIid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             // A new list is made on every Init, because the old one was discarded when the
             // connection point was released.
             this.m_aEventSinkHelpers = new ArrayList();
