@@ -4,8 +4,8 @@ namespace C1SizerLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Coclass interface that C1ElasticClass implements and the first commit does not declare: the
-    /// default interface IC1Elastic with the control's events. It shares IC1Elastic's Guid.
+    /// Coclass interface that C1ElasticClass implements: the default interface IC1Elastic with the
+    /// control's events. It shares IC1Elastic's Guid.
     /// </summary>
     [ComImport, CoClass(typeof(C1ElasticClass)), Guid("9C09420A-F92A-4008-85D2-E5D94C142410")]
     public interface C1Elastic : IC1Elastic, _C1ElasticEvents_Event
@@ -14,7 +14,7 @@ namespace C1SizerLib
 
     /// <summary>
     /// Managed event view of _C1ElasticEvents, which C1ElasticClass and the event provider
-    /// implement and the first commit does not declare. The provider does the connection-point work.
+    /// implement. The provider does the connection-point work.
     /// </summary>
     [ComEventInterface(typeof(_C1ElasticEvents), typeof(_C1ElasticEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
     public interface _C1ElasticEvents_Event

@@ -4,8 +4,8 @@ namespace C1SizerLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Coclass interface that C1TabClass implements and the first commit does not declare: the
-    /// default interface IC1Tab with the control's events. It shares IC1Tab's Guid.
+    /// Coclass interface that C1TabClass implements: the default interface IC1Tab with the
+    /// control's events. It shares IC1Tab's Guid.
     /// </summary>
     [ComImport, CoClass(typeof(C1TabClass)), Guid("6A1A261B-8445-4A5B-8B80-37EA1088DC0B")]
     public interface C1Tab : IC1Tab, _C1TabEvents_Event
@@ -13,8 +13,8 @@ namespace C1SizerLib
     }
 
     /// <summary>
-    /// Managed event view of _C1TabEvents, which C1TabClass and the event provider implement and
-    /// the first commit does not declare. The provider does the connection-point work.
+    /// Managed event view of _C1TabEvents, which C1TabClass and the event provider implement. The
+    /// provider does the connection-point work.
     /// </summary>
     [ComEventInterface(typeof(_C1TabEvents), typeof(_C1TabEvents_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
     public interface _C1TabEvents_Event

@@ -5,8 +5,8 @@ namespace DeltaDB8
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The members of DeltaEngineClass that DeltaEngineClass.cs lacks: the properties of
-    /// DeltaEngine___v0 (same DispIds) and the events of __DeltaEngine_Event.
+    /// The properties of DeltaEngineClass, with the DispIds of DeltaEngine___v0, and the events of
+    /// __DeltaEngine_Event. DeltaEngineClass.cs holds the methods.
     /// </summary>
     public partial class DeltaEngineClass
     {

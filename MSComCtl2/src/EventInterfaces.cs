@@ -2,7 +2,8 @@ namespace MSComCtl2
 {
     using System.Runtime.InteropServices;
 
-    // Managed event interfaces of the controls, with the events the first commit implements.
+    // Managed event interfaces of the controls. Only DFlatSBEvents_Event declares events (Change
+    // and Scroll); the others declare none.
 
     [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface DAnimationEvents_Event
