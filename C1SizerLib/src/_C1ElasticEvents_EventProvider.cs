@@ -38,7 +38,7 @@ namespace C1SizerLib
             // Reordering them gives a different identifier and a failed lookup.
             Guid g = new Guid(new byte[] {0xD9, 0x7B, 0x69, 0xCC, 0x98, 0xA1, 0x58, 0x40, 0xB1, 0x8B, 0xE5, 0xB7, 0x91, 0xB3, 0x25, 0xBD });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)pPoint;
+            this.m_ConnectionPoint = pPoint;
             // This runs only when no connection point is held, so any earlier list is replaced.
             // The list can stay empty if the Advise that follows throws. The remove methods handle
             // that case through their count check.

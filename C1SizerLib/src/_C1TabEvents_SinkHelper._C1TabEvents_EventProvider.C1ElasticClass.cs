@@ -206,7 +206,7 @@ namespace C1SizerLib {
             // Throws if the container does not expose a connection point for that interface. The
             // add_ call that triggered Init then fails, and nothing is advised.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iidTemp, out tmpConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -285,7 +285,7 @@ namespace DeltaDB8
             // point container.
             Guid riid = new Guid(new byte[] { 11, 0x54, 0x91, 0xd9, 0x4d, 0x7a, 0x56, 0x47, 0xa4, 0xe2, 0x24, 0x1b, 1, 0x19, 0x15, 240 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint) pCP;
+            this.m_ConnectionPoint = pCP;
             // The list is rebuilt together with the connection point, so the list is null exactly
             // when there is no connection.
             this.m_aEventSinkHelpers = new ArrayList();

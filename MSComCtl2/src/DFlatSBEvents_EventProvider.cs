@@ -29,7 +29,7 @@ namespace MSComCtl2
             IConnectionPoint pCP = null;
             Guid temp_guid = new Guid(new byte[] { 0x39, 0x75, 0x38, 0xfe, 0xa3, 0x44, 0xd1, 0x11, 0xb5, 0xb7, 0x00, 0x00, 0xc0, 0x90, 0x00, 0xc4 });
             m_ConnectionPointContainer.FindConnectionPoint(ref temp_guid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         public event DFlatSBEvents_ChangeEventHandler Change
@@ -43,10 +43,10 @@ namespace MSComCtl2
                     int dwCookie = 0;
                     // Every add advises a separate sink, so adding the same handler twice makes
                     // two connections and needs two removes.
-                    m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                     sinkHelper.m_dwCookie = dwCookie;
                     sinkHelper.m_ChangeDelegate = value;
-                    m_aEventSinkHelpers.Add((object)sinkHelper);
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -92,10 +92,10 @@ namespace MSComCtl2
                     if (m_ConnectionPoint == null) { this.Init(); }
                     DFlatSBEvents_SinkHelper sinkHelper = new DFlatSBEvents_SinkHelper();
                     int dwCookie = 0;
-                    m_ConnectionPoint.Advise((object)sinkHelper, out dwCookie);
+                    m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                     sinkHelper.m_dwCookie = dwCookie;
                     sinkHelper.m_ScrollDelegate = value;
-                    m_aEventSinkHelpers.Add((object)sinkHelper);
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove

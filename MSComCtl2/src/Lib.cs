@@ -250,7 +250,7 @@ namespace MSComCtl2
             // FindConnectionPoint throws if the container has no connection point for this IID. In
             // that case m_ConnectionPoint stays null and the list is not created.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             // A new list replaces any earlier one. Sinks from before a full release are not
             // carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
