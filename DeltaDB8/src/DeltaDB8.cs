@@ -140,7 +140,7 @@ namespace DeltaDB8
         /// helper for every event. A helper carries only one delegate, and its null checks skip the
         /// events it was not made for.
         /// </summary>
-        public void add_ApplyDeltaFailed(__DeltaEngine_ApplyDeltaFailedEventHandler _param1)
+        public void add_ApplyDeltaFailed(__DeltaEngine_ApplyDeltaFailedEventHandler handler)
         {
             // Locking serializes adds and removes, so Init runs once and the helper list and
             // connection point change together.
@@ -160,7 +160,7 @@ namespace DeltaDB8
                 // The cookie is the only key Unadvise accepts, so it is stored on the helper that
                 // owns it.
                 helper.m_dwCookie = pdwCookie;
-                helper.m_ApplyDeltaFailedDelegate = _param1;
+                helper.m_ApplyDeltaFailedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -178,7 +178,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same pattern as add_ApplyDeltaFailed, storing a DistirbuteDelta handler.
         /// </summary>
-        public void add_DistirbuteDelta(__DeltaEngine_DistirbuteDeltaEventHandler _param1)
+        public void add_DistirbuteDelta(__DeltaEngine_DistirbuteDeltaEventHandler handler)
         {
             lock (this)
             {
@@ -190,7 +190,7 @@ namespace DeltaDB8
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_DistirbuteDeltaDelegate = _param1;
+                helper.m_DistirbuteDeltaDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -198,7 +198,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same pattern as add_ApplyDeltaFailed, storing a DistributeDelta2 handler.
         /// </summary>
-        public void add_DistributeDelta2(__DeltaEngine_DistributeDelta2EventHandler _param1)
+        public void add_DistributeDelta2(__DeltaEngine_DistributeDelta2EventHandler handler)
         {
             lock (this)
             {
@@ -210,7 +210,7 @@ namespace DeltaDB8
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_DistributeDelta2Delegate = _param1;
+                helper.m_DistributeDelta2Delegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -218,7 +218,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same pattern as add_ApplyDeltaFailed, storing a GetNewKeyRange handler.
         /// </summary>
-        public void add_GetNewKeyRange(__DeltaEngine_GetNewKeyRangeEventHandler _param1)
+        public void add_GetNewKeyRange(__DeltaEngine_GetNewKeyRangeEventHandler handler)
         {
             lock (this)
             {
@@ -230,7 +230,7 @@ namespace DeltaDB8
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_GetNewKeyRangeDelegate = _param1;
+                helper.m_GetNewKeyRangeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -238,7 +238,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same pattern as add_ApplyDeltaFailed, storing a LogEvent handler.
         /// </summary>
-        public void add_LogEvent(__DeltaEngine_LogEventEventHandler _param1)
+        public void add_LogEvent(__DeltaEngine_LogEventEventHandler handler)
         {
             lock (this)
             {
@@ -250,7 +250,7 @@ namespace DeltaDB8
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_LogEventDelegate = _param1;
+                helper.m_LogEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -258,7 +258,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same pattern as add_ApplyDeltaFailed, storing a WriteTimeConflict handler.
         /// </summary>
-        public void add_WriteTimeConflict(__DeltaEngine_WriteTimeConflictEventHandler _param1)
+        public void add_WriteTimeConflict(__DeltaEngine_WriteTimeConflictEventHandler handler)
         {
             lock (this)
             {
@@ -270,7 +270,7 @@ namespace DeltaDB8
                 int pdwCookie = 0;
                 this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 helper.m_dwCookie = pdwCookie;
-                helper.m_WriteTimeConflictDelegate = _param1;
+                helper.m_WriteTimeConflictDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
         }
@@ -296,7 +296,7 @@ namespace DeltaDB8
         /// twice needs two removes. Delegate equality compares target and method. Does nothing if
         /// the handler was never added or the list is null.
         /// </summary>
-        public void remove_ApplyDeltaFailed(__DeltaEngine_ApplyDeltaFailedEventHandler _param1)
+        public void remove_ApplyDeltaFailed(__DeltaEngine_ApplyDeltaFailedEventHandler handler)
         {
             lock (this)
             {
@@ -313,7 +313,7 @@ namespace DeltaDB8
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
                             // Helpers for other events have this delegate null and are passed
                             // over, so removal never detaches another event's handler.
-                            if (((helper.m_ApplyDeltaFailedDelegate != null) && helper.m_ApplyDeltaFailedDelegate.Equals(_param1)))
+                            if (((helper.m_ApplyDeltaFailedDelegate != null) && helper.m_ApplyDeltaFailedDelegate.Equals(handler)))
                             {
                                 // The helper leaves the list before Unadvise. If Unadvise throws,
                                 // the helper is already gone from the list.
@@ -348,7 +348,7 @@ namespace DeltaDB8
         /// Same matching and teardown as remove_ApplyDeltaFailed, on the DistirbuteDelta delegate
         /// only.
         /// </summary>
-        public void remove_DistirbuteDelta(__DeltaEngine_DistirbuteDeltaEventHandler _param1)
+        public void remove_DistirbuteDelta(__DeltaEngine_DistirbuteDeltaEventHandler handler)
         {
             lock (this)
             {
@@ -361,7 +361,7 @@ namespace DeltaDB8
                         while (true)
                         {
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if (((helper.m_DistirbuteDeltaDelegate != null) && helper.m_DistirbuteDeltaDelegate.Equals(_param1)))
+                            if (((helper.m_DistirbuteDeltaDelegate != null) && helper.m_DistirbuteDeltaDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -389,7 +389,7 @@ namespace DeltaDB8
         /// Same matching and teardown as remove_ApplyDeltaFailed, on the DistributeDelta2 delegate
         /// only.
         /// </summary>
-        public void remove_DistributeDelta2(__DeltaEngine_DistributeDelta2EventHandler _param1)
+        public void remove_DistributeDelta2(__DeltaEngine_DistributeDelta2EventHandler handler)
         {
             lock (this)
             {
@@ -402,7 +402,7 @@ namespace DeltaDB8
                         while (true)
                         {
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if (((helper.m_DistributeDelta2Delegate != null) && helper.m_DistributeDelta2Delegate.Equals(_param1)))
+                            if (((helper.m_DistributeDelta2Delegate != null) && helper.m_DistributeDelta2Delegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -430,7 +430,7 @@ namespace DeltaDB8
         /// Same matching and teardown as remove_ApplyDeltaFailed, on the GetNewKeyRange delegate
         /// only.
         /// </summary>
-        public void remove_GetNewKeyRange(__DeltaEngine_GetNewKeyRangeEventHandler _param1)
+        public void remove_GetNewKeyRange(__DeltaEngine_GetNewKeyRangeEventHandler handler)
         {
             lock (this)
             {
@@ -443,7 +443,7 @@ namespace DeltaDB8
                         while (true)
                         {
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if (((helper.m_GetNewKeyRangeDelegate != null) && helper.m_GetNewKeyRangeDelegate.Equals(_param1)))
+                            if (((helper.m_GetNewKeyRangeDelegate != null) && helper.m_GetNewKeyRangeDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -470,7 +470,7 @@ namespace DeltaDB8
         /// <summary>
         /// Same matching and teardown as remove_ApplyDeltaFailed, on the LogEvent delegate only.
         /// </summary>
-        public void remove_LogEvent(__DeltaEngine_LogEventEventHandler _param1)
+        public void remove_LogEvent(__DeltaEngine_LogEventEventHandler handler)
         {
             lock (this)
             {
@@ -483,7 +483,7 @@ namespace DeltaDB8
                         while (true)
                         {
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if (((helper.m_LogEventDelegate != null) && helper.m_LogEventDelegate.Equals(_param1)))
+                            if (((helper.m_LogEventDelegate != null) && helper.m_LogEventDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -511,7 +511,7 @@ namespace DeltaDB8
         /// Same matching and teardown as remove_ApplyDeltaFailed, on the WriteTimeConflict delegate
         /// only.
         /// </summary>
-        public void remove_WriteTimeConflict(__DeltaEngine_WriteTimeConflictEventHandler _param1)
+        public void remove_WriteTimeConflict(__DeltaEngine_WriteTimeConflictEventHandler handler)
         {
             lock (this)
             {
@@ -524,7 +524,7 @@ namespace DeltaDB8
                         while (true)
                         {
                             __DeltaEngine_SinkHelper helper = (__DeltaEngine_SinkHelper) this.m_aEventSinkHelpers[index];
-                            if (((helper.m_WriteTimeConflictDelegate != null) && helper.m_WriteTimeConflictDelegate.Equals(_param1)))
+                            if (((helper.m_WriteTimeConflictDelegate != null) && helper.m_WriteTimeConflictDelegate.Equals(handler)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
