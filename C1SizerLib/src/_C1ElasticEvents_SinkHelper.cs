@@ -63,27 +63,27 @@ namespace C1SizerLib {
         }
         
         /// <summary>
-        /// a is passed by ref, so a handler that changes it changes the value the component sees
-        /// once this call returns.
+        /// keyCode is passed by ref, so a handler that changes it changes the value the component
+        /// sees once this call returns.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short keyCode, short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
             }
         }
         
         /// <summary>
-        /// a is passed by ref, so a value the handler assigns goes back to the component.
+        /// keyAscii is passed by ref, so a value the handler assigns goes back to the component.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
         
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short keyCode, short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
             }
         }
         
@@ -91,21 +91,21 @@ namespace C1SizerLib {
         /// The arguments are passed through to the handler unchanged, in the same order. The same
         /// holds for MouseMove and MouseUp.
         /// </summary>
-        public void MouseDown(short a, short b, float c, float d) {
+        public void MouseDown(short button, short shift, float x, float y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseMove(short a, short b, float c, float d) {
+        public void MouseMove(short button, short shift, float x, float y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(button, shift, x, y);
             }
         }
         
-        public void MouseUp(short a, short b, float c, float d) {
+        public void MouseUp(short button, short shift, float x, float y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
             }
         }
         
@@ -121,21 +121,21 @@ namespace C1SizerLib {
             }
         }
         
-        public void ResizeGridRow(short a) {
+        public void ResizeGridRow(short row) {
             if ((this.m_ResizeGridRowDelegate != null)) {
-                this.m_ResizeGridRowDelegate(a);
+                this.m_ResizeGridRowDelegate(row);
             }
         }
         
-        public void ResizeGridCol(short a) {
+        public void ResizeGridCol(short col) {
             if ((this.m_ResizeGridColDelegate != null)) {
-                this.m_ResizeGridColDelegate(a);
+                this.m_ResizeGridColDelegate(col);
             }
         }
         
-        public void SetSplitterCursor(short a) {
+        public void SetSplitterCursor(short cursor) {
             if ((this.m_SetSplitterCursorDelegate != null)) {
-                this.m_SetSplitterCursorDelegate(a);
+                this.m_SetSplitterCursorDelegate(cursor);
             }
         }
         

@@ -63,32 +63,32 @@ namespace C1SizerLib {
 
         
         /// <summary>
-        /// Parameter a is passed by reference, so a value the handler assigns to it is returned to
+        /// keyCode is passed by reference, so a value the handler assigns to it is returned to
         /// the COM caller.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short keyCode, short shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref keyCode, shift);
             }
         }
 
         
         /// <summary>
-        /// The handler can change a, and the new value goes back to the source.
+        /// The handler can change keyAscii, and the new value goes back to the source.
         /// </summary>
-        public void KeyPress(ref short a) {
+        public void KeyPress(ref short keyAscii) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(ref a);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
 
         
         /// <summary>
-        /// Same by-reference rule as KeyDown: only a can be changed by the handler.
+        /// Same by-reference rule as KeyDown: only keyCode can be changed by the handler.
         /// </summary>
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short keyCode, short shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref keyCode, shift);
             }
         }
 
@@ -96,23 +96,23 @@ namespace C1SizerLib {
         /// <summary>
         /// The four arguments are forwarded unchanged and in the same order.
         /// </summary>
-        public void MouseDown(short a, short b, float c, float d) {
+        public void MouseDown(short button, short shift, float x, float y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(button, shift, x, y);
             }
         }
 
         
-        public void MouseMove(short a, short b, float c, float d) {
+        public void MouseMove(short button, short shift, float x, float y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(button, shift, x, y);
             }
         }
 
         
-        public void MouseUp(short a, short b, float c, float d) {
+        public void MouseUp(short button, short shift, float x, float y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(button, shift, x, y);
             }
         }
 
@@ -128,9 +128,9 @@ namespace C1SizerLib {
         /// All three arguments are by reference, so the handler can change any of them before
         /// control returns to the source.
         /// </summary>
-        public void Switch(ref short a, ref short b, ref short c) {
+        public void Switch(ref short oldTab, ref short newTab, ref short cancel) {
             if ((this.m_SwitchDelegate != null)) {
-                this.m_SwitchDelegate(ref a, ref b, ref c);
+                this.m_SwitchDelegate(ref oldTab, ref newTab, ref cancel);
             }
         }
 
