@@ -56,14 +56,14 @@ namespace MSComCtl2
                     if (m_aEventSinkHelpers != null)
                     {
                         int numSinks = m_aEventSinkHelpers.Count;
-                        for (int count = 0; count < numSinks; count++)
+                        for (int index = 0; index < numSinks; index++)
                         {
-                            DFlatSBEvents_SinkHelper sink = (DFlatSBEvents_SinkHelper)m_aEventSinkHelpers[count];
+                            DFlatSBEvents_SinkHelper sink = (DFlatSBEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Only the first matching sink is removed. The break also keeps the
                             // loop from indexing past the shortened list.
                             if (sink.m_ChangeDelegate != null && sink.m_ChangeDelegate.Equals(value))
                             {
-                                m_aEventSinkHelpers.RemoveAt(count);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 // numSinks is the count before removal, so this holds only when
                                 // the sink just removed was the last. The list is shared with
@@ -105,12 +105,12 @@ namespace MSComCtl2
                     if (m_aEventSinkHelpers != null)
                     {
                         int numSinks = m_aEventSinkHelpers.Count;
-                        for (int count = 0; count < numSinks; count++)
+                        for (int index = 0; index < numSinks; index++)
                         {
-                            DFlatSBEvents_SinkHelper sink = (DFlatSBEvents_SinkHelper)m_aEventSinkHelpers[count];
+                            DFlatSBEvents_SinkHelper sink = (DFlatSBEvents_SinkHelper)m_aEventSinkHelpers[index];
                             if (sink.m_ScrollDelegate != null && sink.m_ScrollDelegate.Equals(value))
                             {
-                                m_aEventSinkHelpers.RemoveAt(count);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sink.m_dwCookie);
                                 if (numSinks <= 1)
                                 {
